@@ -230,7 +230,7 @@ namespace auctionSystem
         /// <summary>
         /// 排序方式，只允许 asc 或 desc
         /// </summary>
-        private static string SortWay()
+        internal static string SortWay()
         {
             // Only the literals "asc" or "desc" reach the SQL text, whatever StaticClass.sortWay
             // holds. A null or any other value gives ascending order.

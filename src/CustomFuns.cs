@@ -1,0 +1,43 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+namespace auctionSystem
+{
+    /// <summary>
+    /// 自定义投影模板操作功能类
+    /// </summary>
+    public class CustomFuns
+    {
+        OLEDBHelper db = new OLEDBHelper();
+
+        /// <summary>
+        /// 模板列表
+        /// </summary>
+        public DataTable ViewList()
+        {
+            string sql = "select custom_id,custom_name,custom_path from custom order by custom_id";
+            return db.ExecuteQuery(sql);
+        }
+
+        /// <summary>
+        /// 查看模板，找不到时返回空对象
+        /// </summary>
+        public custom View(string id)
+        {
+            string sql = "select * from custom where custom_id=@id";
+            int customId = 0;
+            int.TryParse(id, out customId);
+            OleDbParameter[] paras = { new OleDbParameter("@id", customId) };
+            DataTable dt = db.ExecuteQuery(sql, paras);
+            custom model = new custom();
+            if (dt.Rows.Count > 0)
+            {
+                model.custom_id = int.Parse(dt.Rows[0]["custom_id"].ToString());
+                model.custom_name = dt.Rows[0]["custom_name"].ToString();
+                model.custom_path = dt.Rows[0]["custom_path"].ToString();
+            }
+            return model;
+        }
+    }
+}
