@@ -1,3 +1,4 @@
+extern alias app;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -39,9 +40,9 @@ namespace auctionSystem.Tests
         }
 
         /// <summary>
-        /// 运行 action，期间弹出的消息框以 answer 作答并记下其文字
+        /// 运行 action，期间弹出的消息框以 answer 作答并记下其文字；文件对话框里填入 file 并确定
         /// </summary>
-        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes)
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, string file = null)
         {
             List<string> messages = new List<string>();
             Timer timer = new Timer { Interval = 20 };
@@ -49,6 +50,12 @@ namespace auctionSystem.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    if (f.GetType().Name == "DialogForm" && f.Visible && file != null)
+                    {
+                        object dialog = Field(f, "owner");
+                        ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    }
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     messages.Add((string)Field(f, "msgbox_text"));
                     Button[] buttons = (Button[])Field(f, "buttons");
@@ -69,6 +76,14 @@ namespace auctionSystem.Tests
             return messages;
         }
 
+        /// <summary>
+        /// 执行一条带参数的 SQL（按位置绑定）
+        /// </summary>
+        public static int Exec(string sql, params object[] values)
+        {
+            return new OLEDBHelper().ExecuteNonQuery(sql, values.Select(v => new app::System.Data.OleDb.OleDbParameter("?", v)).ToArray());
+        }
+
         public static object Field(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -87,14 +102,22 @@ namespace auctionSystem.Tests
         /// <summary>
         /// 点击窗体上的按钮（不在当前选项卡上的也可），返回期间弹出的消息
         /// </summary>
-        public static List<string> Click(Form form, string name, DialogResult answer = DialogResult.Yes)
+        public static List<string> Click(Form form, string name, DialogResult answer = DialogResult.Yes, string file = null)
         {
             object c = Field(form, name);
             return Run(() =>
             {
                 if (c is ToolStripItem) ((ToolStripItem)c).PerformClick();
-                else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-            }, answer);
+                else Raise((Control)c, "OnClick");
+            }, answer, file);
+        }
+
+        /// <summary>
+        /// 触发控件的事件，如 Raise(lv, "OnDoubleClick")
+        /// </summary>
+        public static void Raise(Control c, string onEvent)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         /// <summary>
