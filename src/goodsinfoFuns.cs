@@ -194,6 +194,24 @@ namespace auctionSystem
             model.goodsinfo_knockdowntime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             model.goodsinfo_statue = "已成交";
             //计算佣金
+            model.goodsinfo_commission = Commission(model, allprice);
+            if (model.goodsinfo_commissiontype != "自定义")
+            {
+                // Only the court-formula branch sets the knockdown price unit. The custom branch
+                // leaves the unit the lot already had.
+                model.goodsinfo_knockdownpriceunit = model.goodsinfo_commissionunit;
+            }
+
+            // The sale, status and commission go out in one update statement together. Edit also
+            // resets the input time to today.
+            return this.Edit(model);
+        }
+
+        /// <summary>
+        /// 按拍品的佣金规则计算佣金（成交与应价共用）
+        /// </summary>
+        public double Commission(goodsinfo model, double allprice)
+        {
             if (model.goodsinfo_commissiontype == "自定义")
             {
                 if (model.goodsinfo_commissionunit == "元")
@@ -201,11 +219,11 @@ namespace auctionSystem
                     // The percentage is applied to allprice as entered, with no total-price unit
                     // conversion. A commission unit of 元 multiplies by 10000, so 5% of 20 gives
                     // 10000 here and 1 in the other branch.
-                    model.goodsinfo_commission = model.goodsinfo_pricepercent * allprice * .01 * 10000;
+                    return model.goodsinfo_pricepercent * allprice * .01 * 10000;
                 }
                 else
                 {
-                    model.goodsinfo_commission = model.goodsinfo_pricepercent * allprice * .01;
+                    return model.goodsinfo_pricepercent * allprice * .01;
                 }
             }
             else //法院佣金
@@ -271,15 +289,8 @@ namespace auctionSystem
                 // The tiers run on allprice in its entered unit. The result is kept when the
                 // total-price unit is 万元; any other unit is treated as 元 and divided by 10000,
                 // matching the knockdown price. So 20 becomes 0.002.
-                model.goodsinfo_commission = disprice * (model.goodsinfo_allpriceunit == "万元" ? 1 : 0.0001);
-                // Only the court-formula branch sets the knockdown price unit. The custom branch
-                // leaves the unit the lot already had.
-                model.goodsinfo_knockdownpriceunit = model.goodsinfo_commissionunit;
+                return disprice * (model.goodsinfo_allpriceunit == "万元" ? 1 : 0.0001);
             }
-
-            // The sale, status and commission go out in one update statement together. Edit also
-            // resets the input time to today.
-            return this.Edit(model);
         }
         /// <summary>
         /// 删除指定编号的拍品

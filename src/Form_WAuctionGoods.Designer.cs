@@ -1,0 +1,30 @@
+namespace auctionSystem.tool
+{
+    partial class Form_WAuctionGoods
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // Form_WAuctionGoods
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 680);
+            this.Name = "Form_WAuctionGoods";
+            this.Text = "文物拍卖平台";
+            this.ResumeLayout(false);
+        }
+    }
+}
