@@ -143,3 +143,7 @@ CREATE TABLE userinfo (
   userinfo_inputtime TEXT,
   userinfo_pwd TEXT
 );
+
+-- 系统管理员（登录名 admin，密码 admin）
+INSERT INTO userinfo (userinfo_id, userinfo_name, userinfo_loginname, userinfo_inputtime, userinfo_pwd)
+VALUES ('admin', '管理员', 'admin', '2026-12-14', 'admin');
