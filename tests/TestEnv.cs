@@ -40,9 +40,10 @@ namespace auctionSystem.Tests
         }
 
         /// <summary>
-        /// 运行 action，期间弹出的消息框以 answer 作答并记下其文字；文件对话框里填入 file 并确定
+        /// 运行 action，期间弹出的消息框以 answer 作答并记下其文字；文件对话框里填入 file 并确定；
+        /// 名为 close 的窗体记为 [名称] 并关闭
         /// </summary>
-        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, string file = null)
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, string file = null, string close = null)
         {
             List<string> messages = new List<string>();
             Timer timer = new Timer { Interval = 20 };
@@ -55,6 +56,11 @@ namespace auctionSystem.Tests
                         object dialog = Field(f, "owner");
                         ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
                         typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    }
+                    if (f.GetType().Name == close && f.Visible)
+                    {
+                        messages.Add("[" + close + "]");
+                        f.Close();
                     }
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     messages.Add((string)Field(f, "msgbox_text"));
