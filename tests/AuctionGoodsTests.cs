@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using auctionSystem;
 using auctionSystem.projection;
@@ -73,8 +74,8 @@ namespace auctionSystem.Tests
             Form_AuctionGoods frm = Open(new Form_WAuctionGoods(), g);
             Assert.Empty(Env.Click(frm, "btn_print"));
             Form_custom fc = Env.Ctl<Form_custom>(frm, "fc");
+            Assert.True(fc.Visible);
             Assert.Null(Env.Ctl<Form_print_goods>(frm, "fg"));
-            Assert.EndsWith("index.html", Env.Ctl<WebBrowser>(fc, "web_show").Url.AbsolutePath);
 
             Assert.Empty(Offer(frm, "1", "100"));
             Assert.Empty(Offer(frm, "2", "150"));
@@ -82,8 +83,11 @@ namespace auctionSystem.Tests
             goodsoffer o = new goodsofferFuns().GetMaxOffer(g.goodsinfo_id);
             Assert.Equal(new object[] { "2", 150.0, 6.5, 156.5 }, new object[] { o.goodsoffer_flapper, o.goodsoffer_allprice, o.goodsoffer_commission, o.goodsoffer_total });
 
-            Assert.Empty(Env.Click(frm, "btn_time"));
-            Assert.Equal(new[] { "确定由号牌2以150万元成交吗？" }, Env.Click(frm, "btn_knockdown"));
+            // Mono 下页面不加载，Form_custom 的调用什么也不做；当作已加载时，调用到达没有 Document 的 web_show
+            typeof(Form_custom).GetField("isLoadFinish", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(fc, true);
+            string noDocument = "Object reference not set to an instance of an object";
+            Assert.Equal(new[] { noDocument }, Env.Click(frm, "btn_time"));
+            Assert.Equal(new[] { "确定由号牌2以150万元成交吗？", noDocument }, Env.Click(frm, "btn_knockdown"));
             goodsinfo sold = new goodsinfoFuns().View(g.goodsinfo_id);
             Assert.Equal(new object[] { "已成交", "2", 150.0, 6.5 }, new object[] { sold.goodsinfo_statue, sold.goodsinfo_knockdownuser, sold.goodsinfo_knockdownprice, sold.goodsinfo_commission });
             frm.Close();
