@@ -130,8 +130,6 @@ namespace auctionSystem.tool
         {
             try
             {
-                StaticClass.AuctionGoods = null;
-                StaticClass.Goodsoffer = null;
                 BindGoods();
             }
             catch (Exception ex)

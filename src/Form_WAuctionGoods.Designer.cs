@@ -19,9 +19,6 @@ namespace auctionSystem.tool
             // 
             // Form_WAuctionGoods
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 680);
             this.Name = "Form_WAuctionGoods";
             this.Text = "文物拍卖平台";
             this.ResumeLayout(false);
