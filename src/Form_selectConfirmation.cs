@@ -87,7 +87,7 @@ namespace auctionSystem
                             goodsinfo gfmodel = gf.View(fatherId);
                             flapper ffmodel = ff.ViewForNo(gfmodel.goodsinfo_knockdownuser, fatherId);
                             ht.Add("[@.编号]", gfmodel.goodsinfo_no);
-                            ht.Add("[@.拍卖标的名称]", gfmodel.goodsinfo_name);
+                            ht.Add("[@.标的名称]", gfmodel.goodsinfo_name);
                             ht.Add("[@.数量]", String.Format("{0:0}", gfmodel.goodsinfo_count) + " " + gfmodel.goodsinfo_unit);
                             ht.Add("[@.货币]", "人民币");
                             // Amounts in 万元 are scaled to yuan, e.g. 12.5 万元 gives 125000; any

@@ -48,7 +48,7 @@ namespace auctionSystem.Tests
         public void LettersForASoldLandAndASoldLotAreFilled()
         {
             NewTemplate("土地确认书", "[@.标的名称] " + Placeholders);
-            NewTemplate("拍品确认书", "[@.拍卖标的名称] [@.数量] " + Placeholders);
+            NewTemplate("拍品确认书", "[@.标的名称] [@.数量] " + Placeholders);
 
             LandInfo land = DataTests.NewLand("确认书地块");
             new FlapperFuns().Add(new flapper { flapper_NO = "6", flapper_comany = "甲公司", flapper_fatherId = land.LandInfo_id });
