@@ -1,0 +1,80 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using auctionSystem;
+using auctionSystem.projection;
+using auctionSystem.tool;
+using Xunit;
+
+namespace auctionSystem.Tests
+{
+    public class AuctionLandTests
+    {
+        public AuctionLandTests()
+        {
+            Env.Run(() => { });
+        }
+
+        static Form_AuctionLand Open(LandInfo land)
+        {
+            new FlapperFuns().Add(new flapper { flapper_NO = "1", flapper_name = "张三", flapper_comany = "甲公司", flapper_address = "", flapper_fatherId = land.LandInfo_id });
+            new FlapperFuns().Add(new flapper { flapper_NO = "2", flapper_name = "李四", flapper_comany = "乙公司", flapper_address = "", flapper_fatherId = land.LandInfo_id });
+            Form_AuctionLand frm = Env.Show(new Form_AuctionLand());
+            Env.Run(() => Env.Ctl<ComboBox>(frm, "cb_land").SelectedValue = land.LandInfo_id);
+            return frm;
+        }
+
+        static System.Collections.Generic.List<string> Bid(Form_AuctionLand frm, string no, string amount)
+        {
+            Env.Ctl<TextBox>(frm, "txt_flapper").Text = no;
+            Env.Ctl<TextBox>(frm, "txt_offer").Text = amount;
+            return Env.Click(frm, "btn_offer");
+        }
+
+        [Fact]
+        public void BidsAreStoredWithTheirPricesAndTheHighestBidderBuysTheLand()
+        {
+            StaticClass.sortWay = "desc";
+            LandInfo land = DataTests.NewLand("控制台地块");
+            Form_AuctionLand frm = Open(land);
+            Env.Click(frm, "btn_projection");
+            Env.Ctl<TextBox>(frm, "txt_add").Text = "5";
+            Assert.Empty(Bid(frm, "1", "100"));
+            Assert.Empty(Bid(frm, "2", "110"));
+            Assert.Contains("该号牌不是本地块的竞买人", Bid(frm, "9", "120"));
+
+            // 30亩 × 110万元/亩 = 3300万元；3300万元 / 20000㎡ = 1650元/㎡，再除以容积率 2.5 = 660元/㎡
+            DataRow[] rows = new OfferFuns().GetDataTable(land.LandInfo_id, "").Select();
+            Assert.Equal(2, rows.Length);
+            Assert.Equal(new[] { "2", "1" }, rows.Select(r => r["号牌"].ToString()));
+            Assert.Equal(new[] { 3300d, 3000d }, rows.Select(r => (double)r["总地价(万元)"]));
+            Assert.Equal(new[] { 1650d, 1500d }, rows.Select(r => (double)r["单位面积地价(元/㎡)"]));
+            Assert.Equal(new[] { 660d, 600d }, rows.Select(r => (double)r["楼面地价(元/㎡)"]));
+
+            Assert.Contains("成交吗", Assert.Single(Env.Click(frm, "btn_knockdown")));
+            LandInfo sold = new LandInfoFuns().View(land.LandInfo_id);
+            Assert.Equal("已成交", sold.LandInfo_statue);
+            Assert.Equal("2", sold.LandInfo_knockdownuser);
+            Assert.Equal(33000000, sold.LandInfo_allprice, 3);
+            Assert.Equal(990000, sold.LandInfo_commission, 3);
+            Assert.Contains("已成交", Bid(frm, "1", "120").Single());
+
+            frm.Close();
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_print);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedBid()
+        {
+            LandInfo land = DataTests.NewLand("删除应价地块");
+            Form_AuctionLand frm = Open(land);
+            Bid(frm, "1", "100");
+            Bid(frm, "2", "110");
+            DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_offer");
+            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["号牌"].Value.ToString() == "1").Cells["号牌"];
+            Env.Click(frm, "btn_delete");
+            Assert.Equal("2", new OfferFuns().GetDataTable(land.LandInfo_id, "").Rows.Cast<DataRow>().Single()["号牌"]);
+            frm.Close();
+        }
+    }
+}
