@@ -42,6 +42,9 @@ namespace auctionSystem.Tests
             Assert.Empty(Bid(frm, "1", "100"));
             Assert.Empty(Bid(frm, "2", "110"));
             Assert.Contains("该号牌不是本地块的竞买人", Bid(frm, "9", "120"));
+            // 投影的下一价位：最高应价 110 加幅度 5
+            DataGridView projected = Env.Ctl<DataGridView>(Env.Ctl<Form_print>(frm, "fp"), "dgv_data");
+            Assert.Equal(115, System.Convert.ToDecimal(projected.Rows[0].Cells["应价(万元/亩)"].Value));
 
             // 30亩 × 110万元/亩 = 3300万元；3300万元 / 20000㎡ = 1650元/㎡，再除以容积率 2.5 = 660元/㎡
             DataRow[] rows = new OfferFuns().GetDataTable(land.LandInfo_id, "").Select();
@@ -60,7 +63,7 @@ namespace auctionSystem.Tests
             Assert.Contains("已成交", Bid(frm, "1", "120").Single());
 
             frm.Close();
-            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_print);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_print || f is Form_Offer);
         }
 
         [Fact]
