@@ -81,13 +81,13 @@ namespace auctionSystem.tool
         }
 
         /// <summary>
-        /// 下一价位：最高应价加上加价幅度，没有应价时为空
+        /// 下一价位：最高应价加上加价幅度，没有应价或已成交时为空
         /// </summary>
         private decimal? GetNext()
         {
             Offer newOffer = ofs.GetNewOffer(StaticClass.model.LandInfo_id);
             decimal add;
-            if (newOffer.Offer_id == null || !decimal.TryParse(txt_add.Text, out add))
+            if (newOffer.Offer_id == null || StaticClass.model.LandInfo_statue == "已成交" || !decimal.TryParse(txt_add.Text, out add))
             {
                 return null;
             }

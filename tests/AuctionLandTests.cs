@@ -60,6 +60,7 @@ namespace auctionSystem.Tests
             Assert.Equal("2", sold.LandInfo_knockdownuser);
             Assert.Equal(33000000, sold.LandInfo_allprice, 3);
             Assert.Equal(990000, sold.LandInfo_commission, 3);
+            Assert.Equal(new[] { "2", "1" }, projected.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["号牌"].Value.ToString()));
             Assert.Contains("已成交", Bid(frm, "1", "120").Single());
 
             frm.Close();
