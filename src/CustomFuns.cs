@@ -39,5 +39,28 @@ namespace auctionSystem
             }
             return model;
         }
+
+        /// <summary>
+        /// 添加模板
+        /// </summary>
+        public bool Add(custom model)
+        {
+            string sql = "insert into custom(custom_name,custom_path) values(@custom_name,@custom_path)";
+            OleDbParameter[] paras = { 
+                new OleDbParameter("@custom_name", model.custom_name),
+                new OleDbParameter("@custom_path", model.custom_path)
+            };
+            return db.ExecuteNonQuery(sql, paras) > 0;
+        }
+
+        /// <summary>
+        /// 删除模板
+        /// </summary>
+        public bool Del(int id)
+        {
+            string sql = "delete * from custom where custom_id=@id";
+            OleDbParameter[] paras = { new OleDbParameter("@id", id) };
+            return db.ExecuteNonQuery(sql, paras) > 0;
+        }
     }
 }
