@@ -12,10 +12,10 @@ namespace auctionSystem
         /// <summary>
         /// 拍品信息类
         /// </summary>
-        Model.goodsinfo model = new Model.goodsinfo();
-        DAL.goodsinfoFuns db = new DAL.goodsinfoFuns();
+        goodsinfo model = new goodsinfo();
+        goodsinfoFuns db = new goodsinfoFuns();
 
-        Model.formulainfoFuns ff = new Model.formulainfoFuns();
+        formulainfoFuns ff = new formulainfoFuns();
         private string sum = "0123456789";
 
         public Form_AddGoodsinfo()
@@ -23,7 +23,7 @@ namespace auctionSystem
             InitializeComponent();
             Bind();
         }
-        public Form_AddGoodsinfo(Model.goodsinfo _model)
+        public Form_AddGoodsinfo(goodsinfo _model)
         {
             InitializeComponent();
 
@@ -41,7 +41,7 @@ namespace auctionSystem
 
             // Once bids exist for this lot, the bidding mode, quantity, units, starting price and
             // commission settings can no longer be edited.
-            if (new auctionSystem.Model.goodsofferFuns().IsExist(_model.goodsinfo_id))
+            if (new goodsofferFuns().IsExist(_model.goodsinfo_id))
             {
                 groupBox1.Text = "拍品信息（该拍品已经有应价记录，部分字段已锁定不能修改）";
                 MessageBox.Show("该拍品已经有应价记录，部分字段已锁定不能修改");
@@ -85,7 +85,7 @@ namespace auctionSystem
                 {
                     txt_starprice.Text = "";
                 }
-                dtp_auctiondata.Text = model.goodsinfo_auctionData.ToString();
+                dtp_auctiondata.Value = model.goodsinfo_auctionData;
                 txt_demo.Text = model.goodsinfo_demo;
                 txt_pricepercent.Text = model.goodsinfo_pricepercent.ToString();
                 if (txt_pricepercent.Text == "0")
@@ -122,10 +122,10 @@ namespace auctionSystem
                 }
                 cb_auctiontype.Text = model.goodsinfo_auctiontype;
 
-                pb_pic.Image = new DAL.ImageFuns().ConvertToImage(model.goodsinfo_pic);
+                pb_pic.Image = new ImageFuns().ConvertToImage(model.goodsinfo_pic);
                 if (pb_pic.Image == null)
                 {
-                    pb_pic.Image = new DAL.DefaultImage().GetImage;
+                    pb_pic.Image = new DefaultImage().GetImage;
                 }
                 cb_formula.DataSource = ff.ViewList();
                 cb_formula.DisplayMember = "公式名称";
@@ -154,7 +154,7 @@ namespace auctionSystem
         /// </summary>
         private void BindCbx()
         {
-            DataTable dt = new DAL.CustomFuns().ViewList();
+            DataTable dt = new CustomFuns().ViewList();
             cbx_custom.DataSource = dt;
             cbx_custom.DisplayMember = "custom_name";
             cbx_custom.ValueMember = "custom_id";
@@ -190,7 +190,7 @@ namespace auctionSystem
                 model.goodsinfo_isshowcommission = cb_showcommission.Checked ? "是" : "否";
                 model.goodsinfo_unit = txt_unit.Text;
                 model.goodsinfo_count = Double.Parse(txt_count.Text);
-                model.goodsinfo_pic = new DAL.ImageFuns().ConvertToBytes(this.pb_pic.Image);//图片转换为二进制文件
+                model.goodsinfo_pic = new ImageFuns().ConvertToBytes(this.pb_pic.Image);//图片转换为二进制文件
 
                 // Total-quantity bidding treats the lot as one item with no unit, and the total
                 // price is stated in the bid unit.
@@ -291,7 +291,7 @@ namespace auctionSystem
                                 // sale-wide settings: title, date, commission, units and template.
                                 // Bind then refills the form, which clears the lot name, number,
                                 // starting price, count and picture for the next lot.
-                                model=new Model.goodsinfo();
+                                model=new goodsinfo();
                                 
                                 model.goodsinfo_type = "文物拍卖";
                                 model.goodsinfo_auctionData = DateTime.Parse(dtp_auctiondata.Text);
@@ -342,7 +342,7 @@ namespace auctionSystem
                             MessageBox.Show(flagtext + "成功!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             if (cb_addlist.Visible && cb_addlist.Checked)
                             {
-                                model = new Model.goodsinfo();
+                                model = new goodsinfo();
                                 Bind();
                             }
                             else

@@ -85,7 +85,7 @@ namespace auctionSystem
                 }
 
 
-                this.dtp_auctiondata.Text =model.goodsinfo_auctionData.ToString();
+                this.dtp_auctiondata.Value = model.goodsinfo_auctionData;
                 txt_demo.Text = model.goodsinfo_demo;
                 txt_pricepercent.Text = model.goodsinfo_pricepercent.ToString();
                 if (txt_pricepercent.Text == "0")
@@ -199,7 +199,7 @@ namespace auctionSystem
                 // then read back as bytes. Repeated saves never reuse a file name.
                 string strpath = ConfigInfo.startPath + "temp\\" + Guid.NewGuid().ToString() + ".jpg";
                 ImgHelper.CompressImage(pb_pic.Image, strpath, 900, 1200, 60);
-                model.goodsinfo_pic = new ImageFuns().ConvertToBytes(Image.FromFile(strpath));
+                model.goodsinfo_pic = new ImageFuns().ConvertToBytes(Image.FromStream(System.IO.File.OpenRead(strpath)));
                 // By-total bidding overrides the form values read above: the total-price unit
                 // follows the offer unit, the unit is blanked and the count is forced to 1. This
                 // must run after those reads.
