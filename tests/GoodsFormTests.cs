@@ -1,0 +1,110 @@
+extern alias app;
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Windows.Forms;
+using auctionSystem;
+using Xunit;
+using OleDbParameter = app::System.Data.OleDb.OleDbParameter;
+
+namespace auctionSystem.Tests
+{
+    public class GoodsFormTests
+    {
+        public GoodsFormTests()
+        {
+            Env.Run(() => { });
+        }
+
+        static goodsinfo Find(string name)
+        {
+            return new goodsinfoFuns().View(new goodsinfoFuns().GetDataTable(name, "", "").Select("拍品名称='" + name + "'").Single()["goodsinfo_id"].ToString());
+        }
+
+        static void Fill(Form frm, string name)
+        {
+            Env.Ctl<TextBox>(frm, "txt_title").Text = "秋季拍卖会";
+            Env.Ctl<TextBox>(frm, "txt_name").Text = name;
+            Env.Ctl<TextBox>(frm, "txt_no").Text = "NO-" + name;
+            Env.Ctl<TextBox>(frm, "txt_starprice").Text = "10";
+            Env.Ctl<TextBox>(frm, "txt_pricepercent").Text = "5";
+        }
+
+        [Fact]
+        public void AddGoodsinfoAddsALotOfGoods()
+        {
+            Form_AddGoodsinfo frm = Env.Show(new Form_AddGoodsinfo());
+            Fill(frm, "表单拍品");
+            Env.Ctl<TextBox>(frm, "txt_count").Text = "3";
+            Env.Ctl<TextBox>(frm, "txt_unit").Text = "件";
+            Assert.Equal(new[] { "添加成功!" }, Env.Click(frm, "btn_submit"));
+            goodsinfo g = Find("表单拍品");
+            Assert.Equal("日常拍卖", g.goodsinfo_type);
+            Assert.Equal("按单位出价", g.goodsinfo_auctiontype);
+            Assert.Equal(3, g.goodsinfo_count);
+            Assert.NotNull(g.goodsinfo_pic);
+        }
+
+        [Fact]
+        public void AddGoodsinfoRefusesAnEmptyTitle()
+        {
+            Form_AddGoodsinfo frm = Env.Show(new Form_AddGoodsinfo());
+            Fill(frm, "无标题拍品");
+            Env.Ctl<TextBox>(frm, "txt_title").Text = "";
+            Assert.Equal(new[] { "拍卖会标题不能为空！" }, Env.Click(frm, "btn_submit"));
+            Assert.Empty(new goodsinfoFuns().GetDataTable("无标题拍品", "", "").Rows);
+            frm.Close();
+        }
+
+        [Fact]
+        public void EditingALotWithBidsLocksItsBiddingFields()
+        {
+            goodsinfo g = DataTests.NewGoods("有应价拍品");
+            new OLEDBHelper().ExecuteNonQuery("insert into goodsoffer(goodsoffer_id,goodsoffer_goodsinfoid,goodsoffer_flapper,goodsoffer_allprice) values(?,?,?,?)",
+                new[] { new OleDbParameter("?", Guid.NewGuid().ToString()), new OleDbParameter("?", g.goodsinfo_id), new OleDbParameter("?", "8"), new OleDbParameter("?", 12.0) });
+            Form_AddGoodsinfo frm = null;
+            Assert.Equal(new[] { "该拍品已经有应价记录，部分字段已锁定不能修改" }, Env.Run(() => frm = new Form_AddGoodsinfo(g)));
+            foreach (string name in new[] { "cb_auctiontype", "txt_starprice", "txt_count", "rb_commisiontype1", "rab_offerunit_w", "cb_formula", "cbx_custom" })
+            {
+                Assert.False(Env.Ctl<Control>(frm, name).Enabled, name);
+            }
+            Assert.True(Env.Ctl<TextBox>(frm, "txt_name").Enabled);
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void WAddGoodsinfoAddsARelicWithAPicture()
+        {
+            Form_WAddGoodsinfo frm = Env.Show(new Form_WAddGoodsinfo());
+            Fill(frm, "表单文物");
+            Env.Ctl<PictureBox>(frm, "pb_pic").Image = new Bitmap(1800, 900);
+            Assert.Equal(new[] { "添加成功!" }, Env.Click(frm, "btn_submit"));
+            goodsinfo g = Find("表单文物");
+            Assert.Equal("文物拍卖", g.goodsinfo_type);
+            Image pic = new ImageFuns().ConvertToImage(g.goodsinfo_pic);
+            Assert.Equal(ImageFormat.Jpeg, pic.RawFormat);
+            Assert.Equal(new Size(900, 450), pic.Size);
+        }
+
+        [Fact]
+        public void CommisionListAddsAndRefusesADuplicateOrAFormulaInUse()
+        {
+            CommisionList frm = Env.Show(new CommisionList());
+            Env.Ctl<TextBox>(frm, "txt_name").Text = "界面公式";
+            Env.Ctl<TextBox>(frm, "txt_money").Text = "100,500";
+            Env.Ctl<TextBox>(frm, "txt_percent").Text = "5,3,1";
+            Assert.Equal(new[] { "添加成功！" }, Env.Click(frm, "btn_add"));
+            Env.Ctl<TextBox>(frm, "txt_name").Text = "界面公式";
+            Assert.Equal(new[] { "已经存在同名的公式！" }, Env.Click(frm, "btn_add"));
+
+            string id = new formulainfoFuns().ViewList().Select("公式名称='界面公式'").Single()["formulainfo_id"].ToString();
+            DataTests.NewGoods("用公式拍品", commissiontype: "法院公式", formulaId: id);
+            DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_data");
+            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["formulainfo_id"].Value.ToString() == id).Cells[0];
+            Assert.Equal(new[] { "该公式正被未成交的拍品使用，不能删除！" }, Env.Click(frm, "btn_delete"));
+            Assert.True(new formulainfoFuns().Exist("界面公式"));
+            frm.Close();
+        }
+    }
+}
