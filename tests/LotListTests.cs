@@ -90,5 +90,38 @@ namespace auctionSystem.Tests
             Assert.True(of.Any(other.LandInfo_id));
             frm.Close();
         }
+
+        static void SearchAndDelete(Form frm, string name)
+        {
+            Env.Ctl<TextBox>(frm, "txt_name").Text = name;
+            Env.Click(frm, "btn_search");
+            DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_data");
+            Assert.Single(dgv.Rows);
+            Assert.False(dgv.Columns["goodsinfo_id"].Visible);
+            Assert.Contains("删除成功！", Env.Click(frm, "btn_del"));
+            Assert.Empty(dgv.Rows);
+        }
+
+        [Fact]
+        public void GoodsListsShowOnlyTheirOwnKindAndDeleteOne()
+        {
+            goodsinfo goods = DataTests.NewGoods("列表瓷碗");
+            goodsinfo relic = DataTests.NewGoods("列表铜鼎", "文物拍卖");
+            Form_goodsinfoList gl = Env.Show(new Form_goodsinfoList());
+            DataGridView dgv = Env.Ctl<DataGridView>(gl, "dgv_data");
+            Assert.Contains(dgv.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["拍品名称"].Value == "列表瓷碗");
+            Assert.All(dgv.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("日常拍卖", r.Cells["拍品类型"].Value));
+            Form_WgoodsinfoList wl = Env.Show(new Form_WgoodsinfoList());
+            dgv = Env.Ctl<DataGridView>(wl, "dgv_data");
+            Assert.Contains(dgv.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["属性二"].Value == "列表铜鼎");
+            Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["属性二"].Value == "列表瓷碗");
+
+            SearchAndDelete(gl, "瓷碗");
+            SearchAndDelete(wl, "铜鼎");
+            Assert.Equal("", new goodsinfoFuns().View(goods.goodsinfo_id).goodsinfo_id);
+            Assert.Equal("", new goodsinfoFuns().View(relic.goodsinfo_id).goodsinfo_id);
+            gl.Close();
+            wl.Close();
+        }
     }
 }
