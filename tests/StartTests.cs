@@ -20,6 +20,16 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
+        public void StartRefusesAtTheTrialCheck()
+        {
+            System.Collections.Generic.List<string> shown = Env.Run(() => new FormMain(), close: "test,Form_Login");
+            // 检查的 catch 中 Application.Exit() 在 Mono 下结束了随后那个消息框的循环，窗口 test 仍显示
+            Assert.Equal("你的电脑可能还没联通网络，请先保证电脑网络畅通！", shown[0]);
+            Assert.Contains("[test]", shown);
+            Assert.DoesNotContain("[Form_Login]", shown);
+        }
+
+        [Fact]
         public void LoginChecksTheUserTable()
         {
             StaticClass.userId = null;

@@ -41,7 +41,7 @@ namespace auctionSystem.Tests
 
         /// <summary>
         /// 运行 action，期间弹出的消息框以 answer 作答并记下其文字；文件对话框里填入 file 并确定；
-        /// 名为 close 的窗体记为 [名称] 并关闭
+        /// close 中列出（逗号分隔）的窗体记为 [名称] 并关闭
         /// </summary>
         public static List<string> Run(Action action, DialogResult answer = DialogResult.Yes, string file = null, string close = null)
         {
@@ -57,9 +57,9 @@ namespace auctionSystem.Tests
                         ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
                         typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
                     }
-                    if (f.GetType().Name == close && f.Visible)
+                    if (close != null && close.Split(',').Contains(f.GetType().Name) && f.Visible)
                     {
-                        messages.Add("[" + close + "]");
+                        messages.Add("[" + f.GetType().Name + "]");
                         f.Close();
                     }
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
