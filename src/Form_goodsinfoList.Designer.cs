@@ -201,11 +201,11 @@ namespace auctionSystem
 
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.DataGridView dgv_data;
-        private System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txt_name;
-        private System.Windows.Forms.Label label2;
+        protected System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txt_number;
-        private System.Windows.Forms.Label label3;
+        protected System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txt_status;
         private System.Windows.Forms.Button btn_search;
         private System.Windows.Forms.Button btn_add;

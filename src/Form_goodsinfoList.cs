@@ -5,7 +5,7 @@ namespace auctionSystem
 {
     public partial class Form_goodsinfoList : Form
     {
-        goodsinfoFuns gf = new goodsinfoFuns();
+        protected goodsinfoFuns gf = new goodsinfoFuns();
 
         public Form_goodsinfoList()
         {
@@ -17,8 +17,20 @@ namespace auctionSystem
         /// </summary>
         private void Bind()
         {
-            dgv_data.DataSource = gf.GetDataTableForRichang(txt_name.Text, txt_number.Text, txt_status.Text);
+            dgv_data.DataSource = GetGoods(txt_name.Text, txt_number.Text, txt_status.Text);
             dgv_data.Columns["goodsinfo_id"].Visible = false;
+        }
+
+        //日常拍品列表
+        protected virtual System.Data.DataTable GetGoods(string name, string number, string stage)
+        {
+            return gf.GetDataTableForRichang(name, number, stage);
+        }
+
+        //拍品的添加或修改窗体，model 为空时添加
+        protected virtual Form AddForm(goodsinfo model)
+        {
+            return model == null ? new Form_AddGoodsinfo() : new Form_AddGoodsinfo(model);
         }
 
         /// <summary>
@@ -62,7 +74,7 @@ namespace auctionSystem
         {
             try
             {
-                new Form_AddGoodsinfo().ShowDialog();
+                AddForm(null).ShowDialog();
                 Bind();
             }
             catch (Exception ex)
@@ -77,7 +89,7 @@ namespace auctionSystem
             {
                 string id = SelectedId();
                 if (id == null) return;
-                new Form_AddGoodsinfo(gf.View(id)).ShowDialog();
+                AddForm(gf.View(id)).ShowDialog();
                 Bind();
             }
             catch (Exception ex)
