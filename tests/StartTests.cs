@@ -16,7 +16,9 @@ namespace auctionSystem.Tests
             Form_Login frm = Env.Show(new Form_Login());
             Env.Ctl<TextBox>(frm, "txt_loginname").Text = name;
             Env.Ctl<TextBox>(frm, "txt_pwd").Text = pwd;
-            return Env.Click(frm, "btn_login");
+            System.Collections.Generic.List<string> shown = Env.Click(frm, "btn_login");
+            frm.Close();
+            return shown;
         }
 
         [Fact]
