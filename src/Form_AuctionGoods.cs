@@ -65,7 +65,7 @@ namespace auctionSystem.tool
                 o.goodsoffer_allprice = offer;
             }
             o.goodsoffer_commission = gf.Commission(g, o.goodsoffer_allprice);
-            o.goodsoffer_total = o.goodsoffer_allprice + o.goodsoffer_commission;
+            o.goodsoffer_total = o.goodsoffer_allprice + o.goodsoffer_commission * goodsinfoFuns.UnitRate(g.goodsinfo_commissionunit, g.goodsinfo_allpriceunit);
             return o;
         }
 

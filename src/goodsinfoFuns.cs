@@ -195,12 +195,7 @@ namespace auctionSystem
             model.goodsinfo_statue = "已成交";
             //计算佣金
             model.goodsinfo_commission = Commission(model, allprice);
-            if (model.goodsinfo_commissiontype != "自定义")
-            {
-                // Only the court-formula branch sets the knockdown price unit. The custom branch
-                // leaves the unit the lot already had.
-                model.goodsinfo_knockdownpriceunit = model.goodsinfo_commissionunit;
-            }
+            model.goodsinfo_knockdownpriceunit = "万元";
 
             // The sale, status and commission go out in one update statement together. Edit also
             // resets the input time to today.
@@ -208,23 +203,15 @@ namespace auctionSystem
         }
 
         /// <summary>
-        /// 按拍品的佣金规则计算佣金（成交与应价共用）
+        /// 按拍品的佣金规则计算佣金（成交与应价共用）：总价以拍品的总价单位给出，佣金以佣金单位给出
         /// </summary>
         public double Commission(goodsinfo model, double allprice)
         {
             if (model.goodsinfo_commissiontype == "自定义")
             {
-                if (model.goodsinfo_commissionunit == "元")
-                {
-                    // The percentage is applied to allprice as entered, with no total-price unit
-                    // conversion. A commission unit of 元 multiplies by 10000, so 5% of 20 gives
-                    // 10000 here and 1 in the other branch.
-                    return model.goodsinfo_pricepercent * allprice * .01 * 10000;
-                }
-                else
-                {
-                    return model.goodsinfo_pricepercent * allprice * .01;
-                }
+                // The percentage is applied to allprice in its total-price unit, then turned into
+                // the commission unit: 5% of 20 万元 gives 1 万元 or 10000 元.
+                return model.goodsinfo_pricepercent * allprice * .01 * UnitRate(model.goodsinfo_allpriceunit, model.goodsinfo_commissionunit);
             }
             else //法院佣金
             {
@@ -286,11 +273,19 @@ namespace auctionSystem
                     }
                 }
 
-                // The tiers run on allprice in its entered unit. The result is kept when the
-                // total-price unit is 万元; any other unit is treated as 元 and divided by 10000,
-                // matching the knockdown price. So 20 becomes 0.002.
-                return disprice * (model.goodsinfo_allpriceunit == "万元" ? 1 : 0.0001);
+                // The tiers run on allprice in its entered unit; the result is turned into the
+                // commission unit, so 20 万元 gives 200000 元.
+                return disprice * UnitRate(model.goodsinfo_allpriceunit, model.goodsinfo_commissionunit);
             }
+        }
+
+        /// <summary>
+        /// 金额从 from 单位换算为 to 单位（万元、元）的倍数
+        /// </summary>
+        public static double UnitRate(string from, string to)
+        {
+            if (from == to) return 1;
+            return from == "万元" ? 10000 : 0.0001;
         }
         /// <summary>
         /// 删除指定编号的拍品

@@ -66,6 +66,30 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
+        public void LotsInYuanGetCommissionAndTotalInYuan()
+        {
+            // 按单位出价 2 件，自定义 5%：6000 × 2 = 12000 元，佣金 600 元
+            goodsinfo unit = DataTests.NewGoods("元按件拍品", unit: "元");
+            Env.Exec("update goodsinfo set goodsinfo_auctiontype=? where goodsinfo_id=?", "按单位出价", unit.goodsinfo_id);
+            Form_AuctionGoods frm = Open(new Form_AuctionGoods(), unit);
+            Assert.Empty(Offer(frm, "1", "6000"));
+            DataRow row = ((DataTable)Env.Ctl<DataGridView>(frm, "dgv_offer").DataSource).Rows[0];
+            Assert.Equal(new object[] { 12600.0, 600.0 }, new[] { row["总价(元)"], row["佣金(元)"] });
+            frm.Close();
+
+            // 按总量出价，法院公式：10000×5% + 40000×3% + 10000×1% = 1800 元；成交价存为 6 万元
+            goodsinfo court = DataTests.NewGoods("元公式拍品", commissiontype: "法院公式", unit: "元", formulaId: DataTests.NewFormula("元公式", "10000,50000", "5,3,1"));
+            frm = Open(new Form_AuctionGoods(), court);
+            Assert.Empty(Offer(frm, "2", "60000"));
+            goodsoffer o = new goodsofferFuns().GetMaxOffer(court.goodsinfo_id);
+            Assert.Equal(new[] { 1800.0, 61800.0 }, new[] { o.goodsoffer_commission, o.goodsoffer_total });
+            Env.Click(frm, "btn_knockdown");
+            goodsinfo sold = new goodsinfoFuns().View(court.goodsinfo_id);
+            Assert.Equal(new object[] { 6.0, "万元", 1800.0 }, new object[] { sold.goodsinfo_knockdownprice, sold.goodsinfo_knockdownpriceunit, sold.goodsinfo_commission });
+            frm.Close();
+        }
+
+        [Fact]
         public void RelicWithCustomTemplateIsBidInTotalAndSoldOnItsPage()
         {
             string formula = DataTests.NewFormula("文物平台公式", "100,500", "5,3,1");

@@ -59,6 +59,12 @@ namespace auctionSystem.Tests
             new FlapperFuns().Add(new flapper { flapper_NO = "7", flapper_comany = "乙公司", flapper_fatherId = g.goodsinfo_id });
             new goodsinfoFuns().Knockdown("7", g.goodsinfo_id, 20);
             Assert.Equal("确认书拍品 2 件 编号NO-确认书拍品 成交价200000 佣金10000 应付总额210000 买受人乙公司", Fill(g.goodsinfo_id, 1, "拍品确认书"));
+
+            // 以元计价的拍品：成交价 86000 元，佣金 5% 为 4300 元
+            goodsinfo y = DataTests.NewGoods("元确认书拍品", unit: "元");
+            new FlapperFuns().Add(new flapper { flapper_NO = "8", flapper_comany = "丙公司", flapper_fatherId = y.goodsinfo_id });
+            new goodsinfoFuns().Knockdown("8", y.goodsinfo_id, 86000);
+            Assert.Equal("元确认书拍品 2 件 编号NO-元确认书拍品 成交价86000 佣金4300 应付总额90300 买受人丙公司", Fill(y.goodsinfo_id, 1, "拍品确认书"));
         }
 
         [Fact]

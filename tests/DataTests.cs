@@ -91,7 +91,9 @@ namespace auctionSystem.Tests
             Assert.Equal(20, sold.goodsinfo_knockdownprice, 6);
             Assert.Equal(1, sold.goodsinfo_commission, 6);
 
-            goodsinfo yuan = NewGoods("元拍品", unit: "元");
+            // 总价 20 万元，佣金以元计：10000 元
+            goodsinfo yuan = NewGoods("元佣金拍品", unit: "元");
+            Env.Exec("update goodsinfo set goodsinfo_allpriceunit=? where goodsinfo_id=?", "万元", yuan.goodsinfo_id);
             gf.Knockdown("3", yuan.goodsinfo_id, 20);
             Assert.Equal(10000, gf.View(yuan.goodsinfo_id).goodsinfo_commission, 6);
         }
