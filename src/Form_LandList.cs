@@ -117,6 +117,9 @@ namespace auctionSystem
             {
                 string id = SelectedId();
                 if (id == null) return;
+                //号牌管理按该地块判断是否已成交
+                StaticClass.model = lf.View(id);
+                StaticClass.AuctionGoods = null;
                 new Form_FlapperManage(id).ShowDialog();
                 Bind();
             }

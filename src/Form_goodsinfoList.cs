@@ -120,6 +120,9 @@ namespace auctionSystem
             {
                 string id = SelectedId();
                 if (id == null) return;
+                //号牌管理按该拍品判断是否已成交
+                StaticClass.AuctionGoods = gf.View(id);
+                StaticClass.model = null;
                 new Form_FlapperManage(id).ShowDialog();
                 Bind();
             }

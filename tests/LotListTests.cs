@@ -91,6 +91,37 @@ namespace auctionSystem.Tests
             frm.Close();
         }
 
+        [Fact]
+        public void BiddersOfAnUnsoldLotAreAddedFromItsListAfterAnotherLotWasSold()
+        {
+            // 拍品拍卖平台成交后留下的拍品
+            goodsinfo sold = DataTests.NewGoods("已成交瓷瓶");
+            new goodsinfoFuns().Knockdown("1", sold.goodsinfo_id, 20);
+            StaticClass.AuctionGoods = new goodsinfoFuns().View(sold.goodsinfo_id);
+            goodsinfo g = DataTests.NewGoods("待拍瓷盘");
+            Form_goodsinfoList gl = Env.Show(new Form_goodsinfoList());
+            Env.Ctl<TextBox>(gl, "txt_name").Text = "待拍瓷盘";
+            Env.Click(gl, "btn_search");
+            bool enabled = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form_FlapperManage fm = Application.OpenForms.OfType<Form_FlapperManage>().FirstOrDefault(f => f.Visible);
+                if (fm == null) return;
+                timer.Stop();
+                enabled = Env.Ctl<ToolStripItem>(fm, "tsb_add").Enabled;
+                SetupFormTests.AddBidder(fm, "3", "丙公司");
+                Env.Click(fm, "tsb_save");
+                fm.Close();
+            };
+            timer.Start();
+            Env.Click(gl, "btn_flapper");
+            timer.Dispose();
+            Assert.True(enabled);
+            Assert.Equal("丙公司", new FlapperFuns().ViewForNo("3", g.goodsinfo_id).flapper_comany);
+            gl.Close();
+        }
+
         static void SearchAndDelete(Form frm, string name)
         {
             Env.Ctl<TextBox>(frm, "txt_name").Text = name;

@@ -12,7 +12,7 @@ namespace auctionSystem.Tests
             Env.Run(() => { });
         }
 
-        static void AddBidder(Form_FlapperManage frm, string no, string company)
+        public static void AddBidder(Form_FlapperManage frm, string no, string company)
         {
             Env.Click(frm, "tsb_add");
             DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_data");
