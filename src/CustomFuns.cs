@@ -26,14 +26,12 @@ namespace auctionSystem
         public custom View(string id)
         {
             string sql = "select * from custom where custom_id=@id";
-            int customId = 0;
-            int.TryParse(id, out customId);
-            OleDbParameter[] paras = { new OleDbParameter("@id", customId) };
+            OleDbParameter[] paras = { new OleDbParameter("@id", id) };
             DataTable dt = db.ExecuteQuery(sql, paras);
             custom model = new custom();
             if (dt.Rows.Count > 0)
             {
-                model.custom_id = int.Parse(dt.Rows[0]["custom_id"].ToString());
+                model.custom_id = dt.Rows[0]["custom_id"].ToString();
                 model.custom_name = dt.Rows[0]["custom_name"].ToString();
                 model.custom_path = dt.Rows[0]["custom_path"].ToString();
             }
@@ -45,8 +43,9 @@ namespace auctionSystem
         /// </summary>
         public bool Add(custom model)
         {
-            string sql = "insert into custom(custom_name,custom_path) values(@custom_name,@custom_path)";
+            string sql = "insert into custom(custom_id,custom_name,custom_path) values(@custom_id,@custom_name,@custom_path)";
             OleDbParameter[] paras = { 
+                new OleDbParameter("@custom_id", Guid.NewGuid().ToString()),
                 new OleDbParameter("@custom_name", model.custom_name),
                 new OleDbParameter("@custom_path", model.custom_path)
             };
@@ -56,7 +55,7 @@ namespace auctionSystem
         /// <summary>
         /// 删除模板
         /// </summary>
-        public bool Del(int id)
+        public bool Del(string id)
         {
             string sql = "delete * from custom where custom_id=@id";
             OleDbParameter[] paras = { new OleDbParameter("@id", id) };

@@ -138,10 +138,7 @@ namespace auctionSystem
                 // The template list must be bound before its SelectedValue is set below.
                 BindCbx();
 
-                int customId = 0;
-                // A missing or non-numeric template id leaves customId at 0.
-                int.TryParse(model.goodsinfo_customId, out customId);
-                cbx_custom.SelectedValue = customId;
+                cbx_custom.SelectedValue = model.goodsinfo_customId;
                 #endregion
             }
             catch (Exception ex)

@@ -91,7 +91,7 @@ namespace auctionSystem
                     MessageBox.Show("已有成交的拍品使用该模板，不能删除！");
                     return;
                 }
-                if (db.Del(int.Parse(id)))
+                if (db.Del(id))
                 {
                     MessageBox.Show("删除成功！");
                     BindDgv();

@@ -142,10 +142,7 @@ namespace auctionSystem
                 // runs bindDropList, which ticks cb_custom. The stored flag therefore wins.
                 cb_custom.Checked = model.goodsinfo_isCustom == 1;
                 BindCbx();
-                int customid = 0;
-                // A blank or non-numeric template id leaves customid at 0.
-                int.TryParse(model.goodsinfo_customId,out customid);
-                cbx_custom.SelectedValue = customid;
+                cbx_custom.SelectedValue = model.goodsinfo_customId;
                 
             }
             catch(Exception ex) 

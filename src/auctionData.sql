@@ -124,7 +124,7 @@ CREATE TABLE confirmation (
 );
 
 CREATE TABLE custom (
-  custom_id INTEGER PRIMARY KEY,
+  custom_id TEXT PRIMARY KEY,
   custom_name TEXT,
   custom_path TEXT
 );

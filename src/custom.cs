@@ -5,11 +5,11 @@ namespace auctionSystem
     /// </summary>
     public class custom
     {
-        private int _custom_id;
+        private string _custom_id;
         private string _custom_name;
         private string _custom_path;
 
-        public int custom_id
+        public string custom_id
         {
             get { return _custom_id; }
             set { _custom_id = value; }

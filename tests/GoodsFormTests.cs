@@ -88,6 +88,33 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
+        public void TemplateIsDeletableUntilASoldLotUsesIt()
+        {
+            // 不选模板保存的拍品，添加窗体记为 "1"
+            goodsinfo plain = DataTests.NewGoods("无模板拍品");
+            Env.Exec("update goodsinfo set goodsinfo_customId=? where goodsinfo_id=?", "1", plain.goodsinfo_id);
+            new goodsinfoFuns().Knockdown("1", plain.goodsinfo_id, 10);
+            Form_CustomManage frm = Env.Show(new Form_CustomManage());
+            DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_data");
+            foreach (string name in new[] { "模板甲", "模板乙" })
+            {
+                Env.Ctl<TextBox>(frm, "txt_name").Text = name;
+                Env.Ctl<TextBox>(frm, "txt_path").Text = "index.html";
+                Assert.Equal(new[] { "添加成功！" }, Env.Click(frm, "btn_add"));
+            }
+            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["custom_name"].Value == "模板甲").Cells["custom_name"];
+            Assert.Equal(new[] { "删除成功！" }, Env.Click(frm, "btn_delete"));
+
+            goodsinfo used = DataTests.NewGoods("用模板拍品");
+            Env.Exec("update goodsinfo set goodsinfo_customId=? where goodsinfo_id=?", (string)dgv.Rows[0].Cells["custom_id"].Value, used.goodsinfo_id);
+            new goodsinfoFuns().Knockdown("1", used.goodsinfo_id, 10);
+            dgv.CurrentCell = dgv.Rows[0].Cells["custom_name"];
+            Assert.Equal(new[] { "已有成交的拍品使用该模板，不能删除！" }, Env.Click(frm, "btn_delete"));
+            Assert.Single(dgv.Rows);
+            frm.Close();
+        }
+
+        [Fact]
         public void CommisionListAddsAndRefusesADuplicateOrAFormulaInUse()
         {
             CommisionList frm = Env.Show(new CommisionList());
