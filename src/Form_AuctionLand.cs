@@ -91,7 +91,7 @@ namespace auctionSystem.tool
             {
                 return null;
             }
-            return newOffer.Offer_offer + add;
+            return (StaticClass.model.LandInfo_type == "按总拍卖" ? newOffer.Offer_allprice : newOffer.Offer_offer) + add;
         }
 
         //应价
@@ -120,8 +120,8 @@ namespace auctionSystem.tool
                 }
                 Offer model = new Offer();
                 model.Offer_flapper = txt_flapper.Text.Trim();
-                //按亩拍卖时应价为亩单价，按总拍卖时应价即总价
-                model.Offer_offer = amount;
+                //按亩拍卖时应价为亩单价，按总拍卖时应价即总价，亩单价为总价除以亩数（GetTotalPrice(1)）
+                model.Offer_offer = land.LandInfo_type == "按总拍卖" ? amount / ofs.GetTotalPrice(1) : amount;
                 model.Offer_allprice = land.LandInfo_type == "按总拍卖" ? amount : ofs.GetTotalPrice(amount);
                 model.Offer_unitprice = ofs.GetUnitPrice(model.Offer_allprice);
                 model.Offer_agvprice = ofs.GetAgvPrice(model.Offer_allprice);

@@ -68,6 +68,22 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
+        public void TotalPriceBidStoresThePerMuPriceAndTheNextPriceComesFromTheTotal()
+        {
+            StaticClass.sortWay = "desc";
+            LandInfo land = DataTests.NewLand("总价地块", "按总拍卖");
+            Form_AuctionLand frm = Open(land);
+            Env.Click(frm, "btn_projection");
+            Env.Ctl<TextBox>(frm, "txt_add").Text = "50";
+            Assert.Empty(Bid(frm, "1", "1800"));
+            // 总价 1800万元 / 30亩 = 60万元/亩；下一个应价从总价算：1800 + 50
+            Assert.Equal(60, new OfferFuns().GetNewOffer(land.LandInfo_id).Offer_offer);
+            Form_print fp = Env.Ctl<Form_print>(frm, "fp");
+            Assert.Equal(1850, System.Convert.ToDecimal(Env.Ctl<DataGridView>(fp, "dgv_data").Rows[0].Cells["应价(万元)"].Value));
+            frm.Close();
+        }
+
+        [Fact]
         public void DeleteRemovesTheSelectedBid()
         {
             LandInfo land = DataTests.NewLand("删除应价地块");
