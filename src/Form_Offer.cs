@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace auctionSystem
 {
     /// <summary>
-    /// 投影屏上的最新应价弹出层，停留 newOffertime 秒后自行关闭
+    /// 投影屏上的最新应价弹出层，停留 newOffertime 秒（成交时 successfulOffertime 秒）后自行关闭
     /// </summary>
     public partial class Form_Offer : Form
     {
@@ -31,7 +31,7 @@ namespace auctionSystem
                 //大小随投影宽度缩放，居中放在主屏右侧的投影屏上
                 this.Size = new Size(width * 2 / 3, width / 3);
                 this.Location = new Point(Screen.PrimaryScreen.Bounds.Width + (width - this.Width) / 2, this.Height / 2);
-                tm_close.Interval = pf.newOffertime * 1000;
+                tm_close.Interval = (lab_title.Text == "成交" ? pf.successfulOffertime : pf.newOffertime) * 1000;
                 tm_close.Start();
             }
             catch (Exception ex)

@@ -68,7 +68,7 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
-        public void TotalPriceBidStoresThePerMuPriceAndTheNextPriceComesFromTheTotal()
+        public void TotalPriceBidStoresThePerMuPriceAndTheSalePopupStaysItsOwnTime()
         {
             StaticClass.sortWay = "desc";
             LandInfo land = DataTests.NewLand("总价地块", "按总拍卖");
@@ -80,6 +80,9 @@ namespace auctionSystem.Tests
             Assert.Equal(60, new OfferFuns().GetNewOffer(land.LandInfo_id).Offer_offer);
             Form_print fp = Env.Ctl<Form_print>(frm, "fp");
             Assert.Equal(1850, System.Convert.ToDecimal(Env.Ctl<DataGridView>(fp, "dgv_data").Rows[0].Cells["应价(万元)"].Value));
+            Env.Click(frm, "btn_knockdown");
+            // 成交弹出层停留 successfulOffertime（10秒）
+            Assert.Equal(10000, Env.Ctl<Timer>(Env.Ctl<Form_Offer>(fp, "fo"), "tm_close").Interval);
             frm.Close();
         }
 
