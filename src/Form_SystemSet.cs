@@ -343,11 +343,11 @@ namespace auctionSystem
         {
             try
             {
-                cd_color_select.Color = _printfFont.NewOfferColor;
+                cd_color_select.Color = _printfFont.NewOfferBackColor;
                 if (cd_color_select.ShowDialog() == DialogResult.OK)
                 {
                     pan_newoffer_backcolor.BackColor = cd_color_select.Color;
-                    _printfFont.NewOfferColor = cd_color_select.Color;
+                    _printfFont.NewOfferBackColor = cd_color_select.Color;
                     Save();
                 }
             }

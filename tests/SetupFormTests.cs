@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using auctionSystem;
@@ -59,6 +60,25 @@ namespace auctionSystem.Tests
             Assert.Contains("保存成功！", Env.Click(frm, "btn_save4"));
             Assert.Equal(7.1, new ExchangeFuns().ViewForKey("USD").exchange_value);
             Assert.Equal(7.8, new ExchangeFuns().ViewForKey("EUR").exchange_value);
+            frm.Close();
+        }
+
+        [Fact]
+        public void PopupBackgroundColourIsSavedAsNewOfferBackColor()
+        {
+            Form_SystemSet frm = Env.Show(new Form_SystemSet());
+            ColorDialog cd = Env.Ctl<ColorDialog>(frm, "cd_color_select");
+            Timer timer = new Timer { Interval = 20, Enabled = true };
+            timer.Tick += delegate
+            {
+                Form dialog = Env.Ctl<Form>(cd, "form");
+                if (dialog.Visible) { timer.Dispose(); cd.Color = Color.Gold; dialog.DialogResult = DialogResult.OK; }
+            };
+            Env.Click(frm, "pan_newoffer_backcolor");
+            printfFont pf = (printfFont)new SerializationHelper().BinaryDeserialize("printf.dat");
+            Assert.Equal(Color.Gold, pf.NewOfferBackColor);
+            Assert.Equal(new printfFont().NewOfferColor, pf.NewOfferColor);
+            Env.Click(frm, "btn_return");
             frm.Close();
         }
 
