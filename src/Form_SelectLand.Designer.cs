@@ -92,6 +92,7 @@ namespace auctionSystem
             this.dgv_result.TabIndex = 0;
             this.dgv_result.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_result_CellValueChanged);
             this.dgv_result.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgv_result_CurrentCellDirtyStateChanged);
+            this.dgv_result.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_result_CellContentClick);
             // 
             // groupBox1
             // 

@@ -179,6 +179,25 @@ namespace auctionSystem
             }
         }
 
+        //Mono 不触发上面的事件：点击选择框时先退出编辑再写入勾选值，CellValueChanged 随点击触发
+        //（编辑中提交的话，InputValue 移动当前格时会再次提交，反复不止）
+        private void dgv_result_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (dgv_result.Columns[e.ColumnIndex].Name == "col_select")
+                {
+                    object check = dgv_result[e.ColumnIndex, e.RowIndex].EditedFormattedValue;
+                    dgv_result.CancelEdit();
+                    dgv_result[e.ColumnIndex, e.RowIndex].Value = check;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
         private void Form_SelectLand_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing this window also closes the display window; answering No keeps both open.

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using auctionSystem;
 using auctionSystem.projection;
@@ -68,7 +69,7 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
-        public void TotalPriceBidStoresThePerMuPriceAndTheSalePopupStaysItsOwnTime()
+        public void TotalPriceBidKeepsThePerMuPriceThatACheckedResultRowShows()
         {
             StaticClass.sortWay = "desc";
             LandInfo land = DataTests.NewLand("总价地块", "按总拍卖");
@@ -84,6 +85,15 @@ namespace auctionSystem.Tests
             // 成交弹出层停留 successfulOffertime（10秒）
             Assert.Equal(10000, Env.Ctl<Timer>(Env.Ctl<Form_Offer>(fp, "fo"), "tm_close").Interval);
             frm.Close();
+
+            // 成交结果：点击选择框即填入该地块的应价
+            Form_SelectLand sel = Env.Show(new Form_SelectLand());
+            DataGridView dgv = Env.Ctl<DataGridView>(sel, "dgv_result");
+            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["col_id"].Value == land.LandInfo_id);
+            dgv.CurrentCell = row.Cells["col_select"];
+            Assert.Empty(Env.Run(() => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(dgv.CurrentCell.ColumnIndex, row.Index) })));
+            Assert.Equal("60", row.Cells["col_unitPrice"].Value);
+            Env.Run(() => sel.Close());
         }
 
         [Fact]
