@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using auctionSystem;
 using auctionSystem.projection;
@@ -65,6 +66,34 @@ namespace auctionSystem.Tests
 
             frm.Close();
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_print || f is Form_Offer);
+        }
+
+        [Fact]
+        public void TotalPriceBidKeepsThePerMuPriceThatACheckedResultRowShows()
+        {
+            StaticClass.sortWay = "desc";
+            LandInfo land = DataTests.NewLand("总价地块", "按总拍卖");
+            Form_AuctionLand frm = Open(land);
+            Env.Click(frm, "btn_projection");
+            Env.Ctl<TextBox>(frm, "txt_add").Text = "50";
+            Assert.Empty(Bid(frm, "1", "1800"));
+            // 总价 1800万元 / 30亩 = 60万元/亩；下一个应价从总价算：1800 + 50
+            Assert.Equal(60, new OfferFuns().GetNewOffer(land.LandInfo_id).Offer_offer);
+            Form_print fp = Env.Ctl<Form_print>(frm, "fp");
+            Assert.Equal(1850, System.Convert.ToDecimal(Env.Ctl<DataGridView>(fp, "dgv_data").Rows[0].Cells["应价(万元)"].Value));
+            Env.Click(frm, "btn_knockdown");
+            // 成交弹出层停留 successfulOffertime（10秒）
+            Assert.Equal(10000, Env.Ctl<Timer>(Env.Ctl<Form_Offer>(fp, "fo"), "tm_close").Interval);
+            frm.Close();
+
+            // 成交结果：点击选择框即填入该地块的应价
+            Form_SelectLand sel = Env.Show(new Form_SelectLand());
+            DataGridView dgv = Env.Ctl<DataGridView>(sel, "dgv_result");
+            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["col_id"].Value == land.LandInfo_id);
+            dgv.CurrentCell = row.Cells["col_select"];
+            Assert.Empty(Env.Run(() => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(dgv.CurrentCell.ColumnIndex, row.Index) })));
+            Assert.Equal("60", row.Cells["col_unitPrice"].Value);
+            Env.Run(() => sel.Close());
         }
 
         [Fact]
