@@ -282,6 +282,8 @@ namespace auctionSystem.tool
         {
             try
             {
+                //号牌管理只按本拍品判断是否已成交
+                StaticClass.model = null;
                 new Form_FlapperManage(StaticClass.AuctionGoods.goodsinfo_id).ShowDialog();
             }
             catch (Exception ex)

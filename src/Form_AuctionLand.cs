@@ -271,6 +271,8 @@ namespace auctionSystem.tool
         {
             try
             {
+                //号牌管理只按本宗地判断是否已成交
+                StaticClass.AuctionGoods = null;
                 Form_FlapperManage frm = new Form_FlapperManage(StaticClass.model.LandInfo_id);
                 frm.ShowDialog();
             }

@@ -16,7 +16,7 @@ namespace auctionSystem.Tests
             Env.Run(() => { });
         }
 
-        static Form_AuctionLand Open(LandInfo land)
+        public static Form_AuctionLand Open(LandInfo land)
         {
             new FlapperFuns().Add(new flapper { flapper_NO = "1", flapper_name = "张三", flapper_comany = "甲公司", flapper_address = "", flapper_fatherId = land.LandInfo_id });
             new FlapperFuns().Add(new flapper { flapper_NO = "2", flapper_name = "李四", flapper_comany = "乙公司", flapper_address = "", flapper_fatherId = land.LandInfo_id });

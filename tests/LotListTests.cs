@@ -91,8 +91,29 @@ namespace auctionSystem.Tests
             frm.Close();
         }
 
+        //点开号牌管理，记下新增是否可用，再加一个竞买人
+        static bool AddBidderFrom(Form frm, string no, string company)
+        {
+            bool enabled = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form_FlapperManage fm = Application.OpenForms.OfType<Form_FlapperManage>().FirstOrDefault(f => f.Visible);
+                if (fm == null) return;
+                timer.Stop();
+                enabled = Env.Ctl<ToolStripItem>(fm, "tsb_add").Enabled;
+                SetupFormTests.AddBidder(fm, no, company);
+                Env.Click(fm, "tsb_save");
+                fm.Close();
+            };
+            timer.Start();
+            Env.Click(frm, "btn_flapper");
+            timer.Dispose();
+            return enabled;
+        }
+
         [Fact]
-        public void BiddersOfAnUnsoldLotAreAddedFromItsListAfterAnotherLotWasSold()
+        public void BiddersOfAnUnsoldLotAreAddedAfterAnotherLotWasSold()
         {
             // 拍品拍卖平台成交后留下的拍品
             goodsinfo sold = DataTests.NewGoods("已成交瓷瓶");
@@ -102,24 +123,17 @@ namespace auctionSystem.Tests
             Form_goodsinfoList gl = Env.Show(new Form_goodsinfoList());
             Env.Ctl<TextBox>(gl, "txt_name").Text = "待拍瓷盘";
             Env.Click(gl, "btn_search");
-            bool enabled = false;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form_FlapperManage fm = Application.OpenForms.OfType<Form_FlapperManage>().FirstOrDefault(f => f.Visible);
-                if (fm == null) return;
-                timer.Stop();
-                enabled = Env.Ctl<ToolStripItem>(fm, "tsb_add").Enabled;
-                SetupFormTests.AddBidder(fm, "3", "丙公司");
-                Env.Click(fm, "tsb_save");
-                fm.Close();
-            };
-            timer.Start();
-            Env.Click(gl, "btn_flapper");
-            timer.Dispose();
-            Assert.True(enabled);
+            Assert.True(AddBidderFrom(gl, "3", "丙公司"));
             Assert.Equal("丙公司", new FlapperFuns().ViewForNo("3", g.goodsinfo_id).flapper_comany);
             gl.Close();
+
+            // 拍品成交后，土地拍卖平台里待拍卖地块的号牌管理
+            StaticClass.AuctionGoods = new goodsinfoFuns().View(sold.goodsinfo_id);
+            LandInfo land = DataTests.NewLand("待拍地块");
+            Form frm = AuctionLandTests.Open(land);
+            Assert.True(AddBidderFrom(frm, "3", "丙公司"));
+            Assert.Equal("丙公司", new FlapperFuns().ViewForNo("3", land.LandInfo_id).flapper_comany);
+            frm.Close();
         }
 
         static void SearchAndDelete(Form frm, string name)
