@@ -58,7 +58,8 @@ namespace auctionSystem.tool
             if (g.goodsinfo_auctiontype == "按单位出价")
             {
                 o.goodsoffer_unitprice = offer;
-                o.goodsoffer_allprice = offer * g.goodsinfo_count;
+                //单价按应价单位，总价换算成总价单位
+                o.goodsoffer_allprice = offer * g.goodsinfo_count * goodsinfoFuns.UnitRate(g.goodsinfo_offerunit, g.goodsinfo_allpriceunit);
             }
             else
             {

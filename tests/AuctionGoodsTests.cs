@@ -87,6 +87,17 @@ namespace auctionSystem.Tests
             goodsinfo sold = new goodsinfoFuns().View(court.goodsinfo_id);
             Assert.Equal(new object[] { 6.0, "万元", 1800.0 }, new object[] { sold.goodsinfo_knockdownprice, sold.goodsinfo_knockdownpriceunit, sold.goodsinfo_commission });
             frm.Close();
+
+            // 按单位出价，单价以万元计，总价和佣金以元计：0.6 万元 × 2 = 12000 元，佣金 600 元，成交价 1.2 万元
+            goodsinfo mixed = DataTests.NewGoods("万元单价拍品", unit: "元");
+            Env.Exec("update goodsinfo set goodsinfo_auctiontype=?, goodsinfo_offerunit=? where goodsinfo_id=?", "按单位出价", "万元", mixed.goodsinfo_id);
+            frm = Open(new Form_AuctionGoods(), mixed);
+            Assert.Empty(Offer(frm, "1", "0.6"));
+            o = new goodsofferFuns().GetMaxOffer(mixed.goodsinfo_id);
+            Assert.Equal(new[] { 12000.0, 600.0, 12600.0 }, new[] { o.goodsoffer_allprice, o.goodsoffer_commission, o.goodsoffer_total });
+            Assert.Equal(new[] { "确定由号牌1以12000元成交吗？" }, Env.Click(frm, "btn_knockdown"));
+            Assert.Equal(1.2, new goodsinfoFuns().View(mixed.goodsinfo_id).goodsinfo_knockdownprice);
+            frm.Close();
         }
 
         [Fact]
