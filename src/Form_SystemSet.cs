@@ -104,6 +104,7 @@ namespace auctionSystem
 
                 pan_all_backcolor.BackColor = _printfFont.BackColor;//投影仪背景色
                 pan_new_backcolor.BackColor = _printfFont.NewBackColor;//应价背景色
+                pan_newoffer_backcolor.BackColor = _printfFont.NewOfferBackColor;//弹出框背景色
 
                 lab_newoffer_font.Text = _printfFont.newOfferFont.Name;//最新应价弹出层字体
                 lab_newoffer_color.Text = _printfFont.NewOfferColor.Name;
