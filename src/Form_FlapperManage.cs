@@ -225,6 +225,7 @@ namespace auctionSystem
             {
                 addRowsIndex.Clear();
                 editRowsIndex.Clear();
+                BindDgv();
                 ChangeSaveBtnEnabled();
             }
             catch (Exception ex)
@@ -297,7 +298,7 @@ namespace auctionSystem
                         ChangeSaveBtnEnabled();
                     }
                 }
-                if(dgv_data.Columns[e.ColumnIndex].Name == "flapper_NO")
+                if(dgv_data.Columns[e.ColumnIndex].Name == "flapper_NO" && !isResetNO)
                 {
                     int i = 0;
                     // A null cell is tested as "", which fails the parse, so an empty number is
@@ -305,7 +306,11 @@ namespace auctionSystem
                     if (!int.TryParse((string)(dgv_data[e.ColumnIndex, e.RowIndex].Value == null ? "" : dgv_data[e.ColumnIndex, e.RowIndex].Value), out i ))
                     {
                         MessageBox.Show("号牌只能填写数字");
+                        // Clearing the cell raises this handler again; the flag keeps that pass
+                        // from showing the message a second time.
+                        isResetNO = true;
                         dgv_data[e.ColumnIndex, e.RowIndex].Value = "";
+                        isResetNO = false;
                         dgv_data[e.ColumnIndex, e.RowIndex].Selected = true;
 
                         System.Windows.Forms.SendKeys.Send("{F2}");
@@ -319,6 +324,7 @@ namespace auctionSystem
             }
         }
         bool isBeginEdit = false;
+        bool isResetNO = false;
         private void dgv_data_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             try

@@ -414,9 +414,11 @@ namespace auctionSystem
                 if (MessageBox.Show("此操作会把你之前的设置全部还原,是否确定要还原?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     // The defaults are whatever the printfFont constructor sets. They are saved
-                    // straight away and replace every font, colour and time setting on disk.
+                    // straight away and replace every font, colour and time setting on disk, and
+                    // Bind shows them again.
                     _printfFont = new printfFont();
                     Save();
+                    Bind();
                 }
             }
             catch (Exception ex)

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using auctionSystem;
 using Xunit;
@@ -37,9 +38,15 @@ namespace auctionSystem.Tests
 
             AddBidder(frm, "2", "丙公司");
             Assert.Contains("号牌不能重复", Env.Click(frm, "tsb_save"));
-            Assert.Contains("号牌只能填写数字", Env.Run(() => Env.Ctl<DataGridView>(frm, "dgv_data")["flapper_NO", 2].Value = ""));
+            DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_data");
+            Assert.Equal(new[] { "号牌只能填写数字" }, Env.Run(() => dgv["flapper_NO", 2].Value = "abc"));
             Assert.Contains("号牌不能为空", Env.Click(frm, "tsb_save"));
             Assert.Equal(2, new FlapperFuns().ViewListByFatherId("land-flapper").Rows.Count);
+
+            // 取消：新增的行和改过的值都回到库里的样子
+            dgv["flapper_comany", 1].Value = "改过的公司";
+            Env.Click(frm, "tsb_cancel");
+            Assert.Equal(new[] { "甲公司", "乙公司" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["flapper_comany"].Value));
             frm.Close();
         }
 
@@ -53,6 +60,7 @@ namespace auctionSystem.Tests
 
             Env.Click(frm, "btn_return");
             Assert.Equal(new printfFont().Second, ((printfFont)new SerializationHelper().BinaryDeserialize("printf.dat")).Second);
+            Assert.Equal(new printfFont().Second.ToString(), Env.Ctl<TextBox>(frm, "txt_second").Text);
 
             Env.Ctl<TextBox>(frm, "txt_usd").Text = "7.1";
             Env.Ctl<TextBox>(frm, "txt_hkd").Text = "0.91";
