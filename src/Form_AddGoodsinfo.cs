@@ -157,7 +157,7 @@ namespace auctionSystem
             cbx_custom.ValueMember = "custom_id";
         }
 
-        private void GetModel()
+        private bool GetModel()
         {
             try
             {
@@ -204,11 +204,12 @@ namespace auctionSystem
                model.goodsinfo_isCustom = cb_custom.Checked?1:0;
                // With no template selected, "1" is stored.
                model.goodsinfo_customId = (cbx_custom.SelectedValue??1).ToString();
-              
+               return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
         }
         /// <summary>  
@@ -273,7 +274,10 @@ namespace auctionSystem
                     {
                         txt_pricepercent.Text = "0";
                     }
-                    GetModel();//实ti
+                    if (!GetModel())//实ti
+                    {
+                        return;
+                    }
 
                     // An empty id means the record has not been saved yet, so it is added.
                     // Otherwise the existing record is edited.
@@ -421,7 +425,10 @@ namespace auctionSystem
                 ofd_openPic.Filter = "jpg|*.jpg|png|*.png|jpeg|*.jpeg|ico|*.ico|gif|*.gif";
                 if (ofd_openPic.ShowDialog() == DialogResult.OK)
                 {
-                    pb_pic.Image = Image.FromFile(ofd_openPic.FileName);
+                    //读入内存，不锁住图片文件；换下的图片释放
+                    Image old = pb_pic.Image;
+                    pb_pic.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(ofd_openPic.FileName)));
+                    if (old != null) old.Dispose();
                 }
             }
             catch (Exception ex)
@@ -437,6 +444,8 @@ namespace auctionSystem
         /// </summary>
         private void bindDropList(object sender, EventArgs e)
         {
+            // A lot with bids keeps its locked fields, also when 重置 binds the form again.
+            if (!cb_auctiontype.Enabled) return;
             if (cb_auctiontype.Text == "按总量出价")
             {
                 txt_count.Enabled = false;

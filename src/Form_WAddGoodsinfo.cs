@@ -159,9 +159,9 @@ namespace auctionSystem
         }
         /// <summary>
         /// Copies the controls into the model. A parse failure is reported in a message box, and
-        /// the fields assigned before it keep their new values.
+        /// the fields assigned before it keep their new values; false then stops the save.
         /// </summary>
-        private void GetModel()
+        private bool GetModel()
         {
             try
             {
@@ -193,10 +193,15 @@ namespace auctionSystem
                 model.goodsinfo_unit = txt_unit.Text;
                 model.goodsinfo_count = double.Parse(txt_count.Text);
                 // The picture is recompressed into a file with a GUID name under the temp folder,
-                // then read back as bytes. Repeated saves never reuse a file name.
+                // then read back as bytes and deleted. Repeated saves never reuse a file name.
                 string strpath = ConfigInfo.startPath + "temp\\" + Guid.NewGuid().ToString() + ".jpg";
                 ImgHelper.CompressImage(pb_pic.Image, strpath, 900, 1200, 60);
-                model.goodsinfo_pic = new ImageFuns().ConvertToBytes(Image.FromStream(System.IO.File.OpenRead(strpath)));
+                using (System.IO.FileStream fs = System.IO.File.OpenRead(strpath))
+                using (Image img = Image.FromStream(fs))
+                {
+                    model.goodsinfo_pic = new ImageFuns().ConvertToBytes(img);
+                }
+                System.IO.File.Delete(strpath);
                 // By-total bidding overrides the form values read above: the total-price unit
                 // follows the offer unit, the unit is blanked and the count is forced to 1. This
                 // must run after those reads.
@@ -213,10 +218,11 @@ namespace auctionSystem
                 model.goodsinfo_isCustom = cb_custom.Checked ? 1 : 0;
                 // With no template selected, the stored id falls back to 1.
                 model.goodsinfo_customId = (cbx_custom.SelectedValue ?? 1).ToString();
-
+                return true;
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message);
+                return false;
             }
         }
 
@@ -274,7 +280,7 @@ namespace auctionSystem
             {
                 txt_pricepercent.Text = "0";
             }
-            GetModel();
+            if (!GetModel()) return;
             // An empty id means the lot has not been stored yet, so it is added. Otherwise it is
             // edited.
             if (model.goodsinfo_id == "")
@@ -401,7 +407,10 @@ namespace auctionSystem
                 if (ofd_openPic.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
 
-                    pb_pic.Image  = Image.FromFile(ofd_openPic.FileName);
+                    //读入内存，不锁住图片文件；换下的图片释放
+                    Image old = pb_pic.Image;
+                    pb_pic.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(ofd_openPic.FileName)));
+                    if (old != null) old.Dispose();
                 }
             }
             catch (Exception ex)
@@ -418,6 +427,8 @@ namespace auctionSystem
         /// </summary>
         private void bindDropList(object sender, EventArgs e)
         {
+            // A relic with bids keeps its locked fields, also when 重置 binds the form again.
+            if (!cb_auctiontype.Enabled) return;
             txt_author.Enabled = true;
             txt_years.Enabled = true;
             cb_custom.Checked = true;

@@ -47,14 +47,23 @@ namespace auctionSystem.Tests
         }
 
         [Fact]
-        public void AddGoodsinfoRefusesAnEmptyTitle()
+        public void AddFormsRefuseAnEmptyTitleOrAStartingPriceThatDoesNotParse()
         {
             Form_AddGoodsinfo frm = Env.Show(new Form_AddGoodsinfo());
             Fill(frm, "无标题拍品");
             Env.Ctl<TextBox>(frm, "txt_title").Text = "";
             Assert.Equal(new[] { "拍卖会标题不能为空！" }, Env.Click(frm, "btn_submit"));
+            // 末尾带负号的起拍价过得了数字框，GetModel 转换时出错：只报错，不保存
+            Env.Ctl<TextBox>(frm, "txt_count").Text = "3";
+            Env.Ctl<TextBox>(frm, "txt_unit").Text = "件";
+            foreach (Form form in new Form[] { frm, Env.Show(new Form_WAddGoodsinfo()) })
+            {
+                Fill(form, "无标题拍品");
+                Env.Ctl<TextBox>(form, "txt_starprice").Text = "5-";
+                Assert.Equal(new[] { "Input string was not in a correct format." }, Env.Click(form, "btn_submit"));
+                form.Close();
+            }
             Assert.Empty(new goodsinfoFuns().GetDataTable("无标题拍品", "", "").Rows);
-            frm.Close();
         }
 
         [Fact]
@@ -63,14 +72,20 @@ namespace auctionSystem.Tests
             goodsinfo g = DataTests.NewGoods("有应价拍品");
             new OLEDBHelper().ExecuteNonQuery("insert into goodsoffer(goodsoffer_id,goodsoffer_goodsinfoid,goodsoffer_flapper,goodsoffer_allprice) values(?,?,?,?)",
                 new[] { new OleDbParameter("?", Guid.NewGuid().ToString()), new OleDbParameter("?", g.goodsinfo_id), new OleDbParameter("?", "8"), new OleDbParameter("?", 12.0) });
-            Form_AddGoodsinfo frm = null;
-            Assert.Equal(new[] { "该拍品已经有应价记录，部分字段已锁定不能修改" }, Env.Run(() => frm = new Form_AddGoodsinfo(g)));
-            foreach (string name in new[] { "cb_auctiontype", "txt_starprice", "txt_count", "rb_commisiontype1", "rab_offerunit_w", "cb_formula", "cbx_custom" })
+            Form goods = null, relic = null;
+            Assert.Equal(new[] { "该拍品已经有应价记录，部分字段已锁定不能修改" }, Env.Run(() => goods = new Form_AddGoodsinfo(g)));
+            Assert.Equal(new[] { "该文物已经有应价记录，部分字段已锁定不能修改" }, Env.Run(() => relic = new Form_WAddGoodsinfo(g)));
+            foreach (Form frm in new[] { goods, relic })
             {
-                Assert.False(Env.Ctl<Control>(frm, name).Enabled, name);
+                // 重置把表单重新绑定一遍，锁定的字段仍不能改
+                Env.Click(frm, "btn_reset");
+                foreach (string name in new[] { "cb_auctiontype", "txt_starprice", "txt_count", "txt_unit", "rb_commisiontype1", "rab_offerunit_w", "cb_formula", "txt_pricepercent", "cbx_custom" })
+                {
+                    Assert.False(Env.Ctl<Control>(frm, name).Enabled, name);
+                }
+                Assert.True(Env.Ctl<TextBox>(frm, "txt_name").Enabled);
+                frm.Dispose();
             }
-            Assert.True(Env.Ctl<TextBox>(frm, "txt_name").Enabled);
-            frm.Dispose();
         }
 
         [Fact]
