@@ -18,7 +18,7 @@ namespace auctionSystem.Tests
         }
 
         //给拍品两个竞买人，打开平台并选中该拍品
-        static Form_AuctionGoods Open(Form_AuctionGoods frm, goodsinfo g)
+        public static Form_AuctionGoods Open(Form_AuctionGoods frm, goodsinfo g)
         {
             new FlapperFuns().Add(new flapper { flapper_NO = "1", flapper_comany = "甲公司", flapper_fatherId = g.goodsinfo_id });
             new FlapperFuns().Add(new flapper { flapper_NO = "2", flapper_comany = "乙公司", flapper_fatherId = g.goodsinfo_id });

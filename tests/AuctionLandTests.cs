@@ -39,6 +39,7 @@ namespace auctionSystem.Tests
             LandInfo land = DataTests.NewLand("控制台地块");
             Form_AuctionLand frm = Open(land);
             Env.Click(frm, "btn_projection");
+            Assert.Empty(Env.Click(frm, "btn_time"));
             Env.Ctl<TextBox>(frm, "txt_add").Text = "5";
             Assert.Empty(Bid(frm, "1", "100"));
             Assert.Empty(Bid(frm, "2", "110"));
@@ -65,7 +66,14 @@ namespace auctionSystem.Tests
             Assert.Contains("已成交", Bid(frm, "1", "120").Single());
 
             frm.Close();
-            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_print || f is Form_Offer);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_print || f is Form_Offer || f is Form_ShowTime);
+
+            // 倒计时随投影关闭，拍品平台的投影再按倒计时就打开它
+            Form_AuctionGoods goods = AuctionGoodsTests.Open(new Form_AuctionGoods(), DataTests.NewGoods("倒计时拍品"));
+            Env.Click(goods, "btn_print");
+            Assert.Empty(Env.Click(goods, "btn_time"));
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Form_ShowTime);
+            goods.Close();
         }
 
         [Fact]

@@ -63,12 +63,9 @@ namespace auctionSystem.Tests
             Hashtable next = new Hashtable { { "号牌", "下一价位" }, { "应价(万元)", 13 } };
             DataGridView dgv = Env.Ctl<DataGridView>(frm, "dgv_data");
 
-            // Mono 的 WebBrowser 没有 Document：BindAll 在拍品声明处报错，未走到 Bind
-            Env.Run(() => frm.BindAll(next));
+            // Mono 的 WebBrowser 没有 Document：拍品声明的背景色跳过，应价照样绑定
+            Assert.Empty(Env.Run(() => frm.BindAll(next)));
             Assert.Equal("拍品名称：投影拍品", Env.Ctl<Label>(frm, "lab_name").Text);
-            Assert.Equal(new[] { "8", "7" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["号牌"].Value));
-
-            Assert.Empty(Env.Run(() => frm.Bind(next)));
             Assert.Equal(new[] { "下一价位", "8", "7" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["号牌"].Value));
             Assert.Equal(13, Convert.ToDecimal(dgv.Rows[0].Cells["应价(万元)"].Value));
             Assert.True(dgv.Rows[1].Selected);

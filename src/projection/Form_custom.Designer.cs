@@ -20,7 +20,7 @@ namespace auctionSystem.projection
             // 
             // web_show
             // 
-            this.web_show.AllowNavigation = false;
+            this.web_show.AllowNavigation = true;
             this.web_show.AllowWebBrowserDrop = false;
             this.web_show.Dock = System.Windows.Forms.DockStyle.Fill;
             this.web_show.IsWebBrowserContextMenuEnabled = false;

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -34,7 +36,7 @@ namespace auctionSystem.projection
                 }
                 else
                 {
-                    web_show.Document.Body.OuterHtml = "系统找不到模板";
+                    web_show.DocumentText = "系统找不到模板";
                 }
                 if (isLoadFinish)
                 {
@@ -47,9 +49,9 @@ namespace auctionSystem.projection
         private void bindgoodsInfo()
         {
             var goods = StaticClass.AuctionGoods;
-            //将图片保存到本地临时目录
+            //将图片保存到本地临时目录（每件拍品一个文件，重新绑定时覆盖）
             var bit = new ImageFuns().ConvertToBitmap(goods.goodsinfo_pic);
-            string filename = Application.StartupPath + "\\html\\images\\" + Guid.NewGuid().ToString("N") + ".jpg";
+            string filename = Application.StartupPath + "\\html\\images\\" + goods.goodsinfo_id + ".jpg";
             if (!Directory.Exists(Application.StartupPath + "\\html\\images\\"))
             {
                 Directory.CreateDirectory(Application.StartupPath + "\\html\\images\\");
@@ -132,7 +134,9 @@ namespace auctionSystem.projection
             if (isLoadFinish && StaticClass.AuctionGoods != null)
             {
                 DataTable dt = db.ViewListByGoodsinfoid(StaticClass.AuctionGoods.goodsinfo_id);
-                web_show.Document.InvokeScript("BindOfferList", new object[] { dt });
+                //页面脚本读不了 DataTable，按行转成 JSON 文本传入
+                var rows = dt.Rows.Cast<DataRow>().Select(r => dt.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => r[c].ToString())).ToList();
+                web_show.Document.InvokeScript("BindOfferList", new object[] { new JavaScriptSerializer().Serialize(rows) });
             }
         }
 

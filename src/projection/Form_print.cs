@@ -438,7 +438,10 @@ namespace auctionSystem.projection
             try
             {
                 if(fs!=null)
-                fs.Close();
+                {
+                    fs.Close();
+                    StaticClass.isShowTime=false;
+                }
                 if(fo!=null)
                 fo.Close();
             }

@@ -118,7 +118,11 @@ namespace auctionSystem.projection
                     txt_title.Text = StaticClass.AuctionGoods.goodsinfo_title;
                     string htmlColor = (pf.BackColor.ToArgb() & 0xFFFFFF).ToString("X6");
                     wb_demo.DocumentText = "<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\"><html xmlns=\"http://www.w3.org/1999/xhtml\"><head> <meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" /><title>拍品声明</title> </head><body style=\"background-color:#" + htmlColor + ";\"><marquee  scrollAmount=\"1\" direction=\"up\"  style=\"width:100%; height:100%; background-color:#" + htmlColor + "; margin:0px; padding:0px;font:" + pf.InfoFont.Name + ";font-size:" + pf.InfoFont.Size.ToString() + "px;\">" + StaticClass.AuctionGoods.goodsinfo_demo + "</marquee> </body> </html> ";
-                    wb_demo.Document.BackColor = pf.BackColor;
+                    //浏览器还没有加载文档时 Document 为空，背景色已写在页面里
+                    if (wb_demo.Document != null)
+                    {
+                        wb_demo.Document.BackColor = pf.BackColor;
+                    }
 
                     if (StaticClass.AuctionGoods.goodsinfo_type == "日常拍卖")
                     {
@@ -316,6 +320,7 @@ namespace auctionSystem.projection
                 if (fs != null)
                 {
                     fs.Close();
+                    StaticClass.isShowTime = false;
                 }
                 if (fo != null)
                 {
