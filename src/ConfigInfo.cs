@@ -31,14 +31,15 @@ namespace auctionSystem
                 filename = Application.StartupPath + "\\" + filename;
                 try
                 {
-                    FileStream fs = File.Open(filename, FileMode.OpenOrCreate);
+                    FileStream fs = File.Open(filename, FileMode.OpenOrCreate, FileAccess.Read);
                     StreamReader sr = new StreamReader(fs);
                     content = sr.ReadToEnd();
                     sr.Close(); sr.Dispose();
                     fs.Close(); fs.Dispose();
                 }
-                catch 
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 return content;
             }

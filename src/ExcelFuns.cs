@@ -46,7 +46,7 @@ namespace auctionSystem
                             {
                                 continue;
                             }
-                            htmstr = htmstr + "<td>\n\t" + dgv.Rows[i].Cells[j].Value + "</td>\n";
+                            htmstr = htmstr + "<td>\n\t" + System.Net.WebUtility.HtmlEncode(Convert.ToString(dgv.Rows[i].Cells[j].Value)) + "</td>\n";
                         }
                         htmstr = htmstr + "</tr>\n\t";
 

@@ -73,7 +73,7 @@ namespace auctionSystem
                     // An empty cell counts as 0, and the value is rounded to a whole number, e.g.
                     // "8523.6" becomes "8524".
                     temp.agvPrice = String.Format("{0:0}", double.Parse((string)dgv_result.Rows[i].Cells["col_agvPrice"].Value ?? "0"));
-                    temp.allPrice = String.Format("{0:0.####}", dgv_result.Rows[i].Cells["col_allPrice"].Value);
+                    temp.allPrice = String.Format("{0:0.####}", double.Parse((string)dgv_result.Rows[i].Cells["col_allPrice"].Value ?? "0"));
                     temp.company = (string)dgv_result.Rows[i].Cells["col_company"].Value ?? "";
                     temp.flapper = (string)dgv_result.Rows[i].Cells["col_flapper"].Value ?? "";
                     temp.number = (string)dgv_result.Rows[i].Cells["col_number"].Value ?? "";
@@ -89,7 +89,7 @@ namespace auctionSystem
                     if (temp.company == "")
                     {
                         MessageBox.Show("请输入竞得单位或个人");
-                        this.dgv_result.Rows[i].Cells["col_company"].Selected = true;
+                        this.dgv_result.CurrentCell = this.dgv_result.Rows[i].Cells["col_company"];
                         SendKeys.Send("{F2}");
                         return;
                     }

@@ -91,7 +91,7 @@ namespace auctionSystem
 
         public void Close()
         {
-            if (con.State == System.Data.ConnectionState.Open)
+            if (con != null && con.State == System.Data.ConnectionState.Open)
             {
                 con.Close();
             }

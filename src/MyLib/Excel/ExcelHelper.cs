@@ -38,7 +38,7 @@ namespace MyLib.Excel
             StreamWriter wr = new StreamWriter(fs);
             try
             {
-                wr.Write(model.Replace("{", "{{").Replace("}", "}}")); ;
+                wr.Write(model);
                 return true;
             }
             catch
