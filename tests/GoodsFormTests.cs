@@ -72,6 +72,8 @@ namespace auctionSystem.Tests
             goodsinfo g = DataTests.NewGoods("有应价拍品");
             new OLEDBHelper().ExecuteNonQuery("insert into goodsoffer(goodsoffer_id,goodsoffer_goodsinfoid,goodsoffer_flapper,goodsoffer_allprice) values(?,?,?,?)",
                 new[] { new OleDbParameter("?", Guid.NewGuid().ToString()), new OleDbParameter("?", g.goodsinfo_id), new OleDbParameter("?", "8"), new OleDbParameter("?", 12.0) });
+            // 公式列表有内容时，重置重绑它会触发 bindDropList
+            DataTests.NewFormula("锁定公式", "100", "5,3");
             Form goods = null, relic = null;
             Assert.Equal(new[] { "该拍品已经有应价记录，部分字段已锁定不能修改" }, Env.Run(() => goods = new Form_AddGoodsinfo(g)));
             Assert.Equal(new[] { "该文物已经有应价记录，部分字段已锁定不能修改" }, Env.Run(() => relic = new Form_WAddGoodsinfo(g)));
