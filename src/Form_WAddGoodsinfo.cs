@@ -409,7 +409,7 @@ namespace auctionSystem
 
                     //读入内存，不锁住图片文件；换下的图片释放
                     Image old = pb_pic.Image;
-                    pb_pic.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(ofd_openPic.FileName)));
+                    pb_pic.Image = new ImageFuns().ConvertToImage(System.IO.File.ReadAllBytes(ofd_openPic.FileName));
                     if (old != null) old.Dispose();
                 }
             }
