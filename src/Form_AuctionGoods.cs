@@ -103,7 +103,7 @@ namespace auctionSystem.tool
             else
             {
                 fg = new Form_print_goods();
-                fg.FormClosed += delegate { fg = null; StaticClass.isShowTime = false; };
+                fg.FormClosed += delegate { fg = null; };
                 fg.Show();
                 fg.BindAll(NextRow());
             }
