@@ -1428,7 +1428,7 @@ namespace auctionSystem
             this.txt_eur.Name = "txt_eur";
             this.txt_eur.Size = new System.Drawing.Size(158, 21);
             this.txt_eur.TabIndex = 3;
-            this.txt_eur.TextChanged += new System.EventHandler(this.MyMunTextChanged);
+            this.txt_eur.TextChanged += new System.EventHandler(this.MyNumTextChanged);
             // 
             // txt_hkd
             // 
@@ -1436,7 +1436,7 @@ namespace auctionSystem
             this.txt_hkd.Name = "txt_hkd";
             this.txt_hkd.Size = new System.Drawing.Size(158, 21);
             this.txt_hkd.TabIndex = 2;
-            this.txt_hkd.TextChanged += new System.EventHandler(this.MyMunTextChanged);
+            this.txt_hkd.TextChanged += new System.EventHandler(this.MyNumTextChanged);
             // 
             // label38
             // 
@@ -1453,7 +1453,7 @@ namespace auctionSystem
             this.txt_usd.Name = "txt_usd";
             this.txt_usd.Size = new System.Drawing.Size(158, 21);
             this.txt_usd.TabIndex = 1;
-            this.txt_usd.TextChanged += new System.EventHandler(this.MyMunTextChanged);
+            this.txt_usd.TextChanged += new System.EventHandler(this.MyNumTextChanged);
             // 
             // label37
             // 

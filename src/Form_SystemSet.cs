@@ -21,11 +21,11 @@ namespace auctionSystem
         /// <summary>
         /// Set by MyKeyDown for the key being pressed and read by MyKeyPress.
         /// </summary>
-        bool b = true;
+        bool isDigitKey = true;
         /// <summary>
-        /// Characters MyMunTextChanged keeps when cleaning a rate box.
+        /// Characters MyNumTextChanged keeps when cleaning a rate box.
         /// </summary>
-        string sum = "0123456789";
+        string digits = "0123456789";
         #endregion
 
         /// <summary>
@@ -389,19 +389,19 @@ namespace auctionSystem
         private void MyKeyDown(object sender, KeyEventArgs e)
         {
             // KeyDown fires before KeyPress for the same key, so this flag decides whether
-            // MyKeyPress lets the character through. Codes 48–57 are the top-row digits, 96–105
-            // the keypad digits and 8 is Backspace. Every other key is blocked, including the
-            // decimal point, so these boxes take whole seconds only.
-            if ((e.KeyValue >= 48 && e.KeyValue <= 57) || (e.KeyValue >= 96 && e.KeyValue <= 105) || e.KeyValue == 8)//e.keyValue属性获取唯一表示该键的键代码
-                b = true;
+            // MyKeyPress lets the character through: the top-row digits, the keypad digits and
+            // Backspace. Every other key is blocked, including the decimal point, so these boxes
+            // take whole seconds only.
+            if ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.KeyCode == Keys.Back)
+                isDigitKey = true;
             else
-                b = false;
+                isDigitKey = false;
         }
 
         private void MyKeyPress(object sender, KeyPressEventArgs e)
         {
             // Marking the press handled drops the character, so it never reaches the text box.
-            if (!b)
+            if (!isDigitKey)
             {
                 e.Handled = true;
             }
@@ -477,7 +477,7 @@ namespace auctionSystem
             }
         }
 
-        private void MyMunTextChanged(object sender, EventArgs e)
+        private void MyNumTextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -499,7 +499,7 @@ namespace auctionSystem
                         // "5".
                         for (var i = 0; i < arr.Length; i++)
                         {
-                            if (sum.Contains(arr[i].ToString()))
+                            if (digits.Contains(arr[i].ToString()))
                             {
                                 str += arr[i].ToString();
                                 continue;
