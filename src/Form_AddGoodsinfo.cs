@@ -16,7 +16,7 @@ namespace auctionSystem
         goodsinfoFuns db = new goodsinfoFuns();
 
         formulainfoFuns ff = new formulainfoFuns();
-        private string sum = "0123456789";
+        private string digits = "0123456789";
 
         public Form_AddGoodsinfo()
         {
@@ -274,7 +274,7 @@ namespace auctionSystem
                     {
                         txt_pricepercent.Text = "0";
                     }
-                    if (!GetModel())//实ti
+                    if (!GetModel())//实体
                     {
                         return;
                     }
@@ -392,7 +392,7 @@ namespace auctionSystem
                     string newText = "";
                     for (int i = 0; i < str.Length; i++)
                     {
-                        if (sum.Contains(str[i].ToString()))
+                        if (digits.Contains(str[i].ToString()))
                         {
                             newText += str[i].ToString();
                         }

@@ -8,7 +8,7 @@ namespace auctionSystem
         string flagtext = "添加";
         LandInfo model = new LandInfo();
         LandInfoFuns db = new LandInfoFuns();
-        private string sum = "0123456789";
+        private string digits = "0123456789";
 
         //添加地块
         public Form_LandAdd()
@@ -138,7 +138,7 @@ namespace auctionSystem
                 string newText = "";
                 foreach (char c in tb.Text.Trim())
                 {
-                    if (sum.Contains(c.ToString()))
+                    if (digits.Contains(c.ToString()))
                     {
                         newText += c.ToString();
                     }

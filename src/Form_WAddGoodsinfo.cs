@@ -361,7 +361,7 @@ namespace auctionSystem
         {
             Bind();
         }
-        string sum = "0123456789";
+        string digits = "0123456789";
         /// <summary>
         /// Also wired to txt_starprice and txt_pricepercent. Text that parses as a decimal, or is
         /// empty, is left alone. Otherwise only digits and the first '.' that follows a digit are
@@ -375,20 +375,20 @@ namespace auctionSystem
             {
                 // Looks up the sender by name across the whole form. If no control is found,
                 // First() throws and the empty catch swallows it.
-                TextBox istr = (TextBox)this.Controls.Find(((TextBox)sender).Name, true).First();
-                Char[] c1 = istr.Text.Trim().ToCharArray();
+                TextBox tb = (TextBox)this.Controls.Find(((TextBox)sender).Name, true).First();
+                Char[] chars = tb.Text.Trim().ToCharArray();
                 decimal d = 0;
-                if (decimal.TryParse(istr.Text, out d) || istr.Text.Length == 0) return;
+                if (decimal.TryParse(tb.Text, out d) || tb.Text.Length == 0) return;
                 string str = "";
-                for (int i = 0; i < c1.Length; i++)
+                for (int i = 0; i < chars.Length; i++)
                 {
-                    if (sum.Contains(c1[i] + ""))
-                        str = str + c1[i];
-                    else if (c1[i] + "" == "." && str.Length > 0)
+                    if (digits.Contains(chars[i] + ""))
+                        str = str + chars[i];
+                    else if (chars[i] + "" == "." && str.Length > 0)
                         if (!str.Contains("."))
-                            str = str + c1[i];
+                            str = str + chars[i];
                 }
-                istr.Text = str;
+                tb.Text = str;
             }
             catch
             { }
