@@ -19,8 +19,8 @@ namespace auctionSystem
         private string _flapper;
         private string _company;
         private string _name;
-        private string _plotratio;
-        private string _price;
+        private string _plotratiotext;
+        private string _rice;
         public string no
         {
             set { _no = value; }
@@ -72,17 +72,13 @@ namespace auctionSystem
         }
         public string plotratiotext
         {
-            set { _plotratio = value; }
-            get { return _plotratio; }
+            set { _plotratiotext = value; }
+            get { return _plotratiotext; }
         }
-        /// <summary>
-        /// rice reads and writes _price, and plotratiotext reads and writes _plotratio; property
-        /// and field names differ.
-        /// </summary>
         public string rice
         {
-            set { _price = value; }
-            get { return _price; }
+            set { _rice = value; }
+            get { return _rice; }
         }
         #endregion Model
 
