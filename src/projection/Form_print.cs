@@ -83,25 +83,25 @@ namespace auctionSystem.projection
                 // Scales the info font to the window width, with 1024 as the design width. For
                 // example, at 1920 px wide: 1920 * 22 / 1024 = 41.25. The list font below uses 28
                 // the same way, giving 52.5 at 1920.
-                Font fnt1 = new Font(pf.InfoFont.FontFamily,
-                        (float)((width * 22d / 1024d)),
+                Font scaledInfoFont = new Font(pf.InfoFont.FontFamily,
+                        (float)(width * 22d / 1024d),
                                        pf.InfoFont.Style,
                           pf.InfoFont.Unit,
                 pf.InfoFont.GdiCharSet, pf.InfoFont.GdiVerticalFont);
-                lab_mainnumber.Font = fnt1;
-                lab_mainplotratio.Font = fnt1;
-                lab_mainrice.Font = fnt1;
-                lab_mainstarprice.Font = fnt1;
-                lab_maintopope.Font = fnt1;
-                lab_bhou.Font = fnt1;
+                lab_mainnumber.Font = scaledInfoFont;
+                lab_mainplotratio.Font = scaledInfoFont;
+                lab_mainrice.Font = scaledInfoFont;
+                lab_mainstarprice.Font = scaledInfoFont;
+                lab_maintopope.Font = scaledInfoFont;
+                lab_bhou.Font = scaledInfoFont;
 
-                Font fnt2 = new Font(pf.listFont.FontFamily,
-                        (float)((width * 28d / 1024d)),
+                Font scaledListFont = new Font(pf.listFont.FontFamily,
+                        (float)(width * 28d / 1024d),
                                        pf.listFont.Style,
                           pf.listFont.Unit,
                 pf.listFont.GdiCharSet, pf.listFont.GdiVerticalFont);
                 
-                dgv_data.RowsDefaultCellStyle.Font = fnt2;
+                dgv_data.RowsDefaultCellStyle.Font = scaledListFont;
             }
             catch (Exception ex)
             {
@@ -236,10 +236,10 @@ namespace auctionSystem.projection
                     if (tempForecast != null && StaticClass.model!=null)
                     {
                         dr["应价(万元/亩)"] = tempForecast;
-                        decimal tt = offs.GetTotalPrice(tempForecast ?? 0);
-                        dr["总地价(万元)"] = tt;
-                        dr["单位面积地价(元/㎡)"] = offs.GetUnitPrice(tt);
-                        dr["楼面地价(元/㎡)"] = offs.GetAgvPrice(tt);
+                        decimal totalPrice = offs.GetTotalPrice(tempForecast ?? 0);
+                        dr["总地价(万元)"] = totalPrice;
+                        dr["单位面积地价(元/㎡)"] = offs.GetUnitPrice(totalPrice);
+                        dr["楼面地价(元/㎡)"] = offs.GetAgvPrice(totalPrice);
                     }
                 }
                 // These column names must exist in the tables from both GetDataTable methods.
@@ -342,60 +342,60 @@ namespace auctionSystem.projection
                 // Minimum column widths in pixels. A measured auto-size width is kept when it is
                 // larger. Auto-size is then switched off so later data changes do not resize the
                 // columns.
-                int lph = 130;
-                int ypg = 180;
-                int dmj = 230;
-                int mmg = 210;
+                int flapperWidth = 130;
+                int offerWidth = 180;
+                int unitAreaPriceWidth = 230;
+                int agvPriceWidth = 210;
                 // Each column is guarded with Contains because the per-mu bid column exists only
                 // in the per-mu table.
                 if (this.dgv_data.Columns.Contains("号牌"))
                 {
-                    if (this.dgv_data.Columns["号牌"].Width > lph)
+                    if (this.dgv_data.Columns["号牌"].Width > flapperWidth)
                     {
-                        lph = this.dgv_data.Columns["号牌"].Width;
+                        flapperWidth = this.dgv_data.Columns["号牌"].Width;
                     }
                 }
                 if (this.dgv_data.Columns.Contains("应价(万元/亩)"))
                 {
-                    if (this.dgv_data.Columns["应价(万元/亩)"].Width > ypg)
+                    if (this.dgv_data.Columns["应价(万元/亩)"].Width > offerWidth)
                     {
-                        ypg = this.dgv_data.Columns["应价(万元/亩)"].Width;
+                        offerWidth = this.dgv_data.Columns["应价(万元/亩)"].Width;
                     }
                 }
                 if (this.dgv_data.Columns.Contains("单位面积地价(元/㎡)"))
                 {
-                    if (this.dgv_data.Columns["单位面积地价(元/㎡)"].Width > dmj)
+                    if (this.dgv_data.Columns["单位面积地价(元/㎡)"].Width > unitAreaPriceWidth)
                     {
-                        dmj = this.dgv_data.Columns["单位面积地价(元/㎡)"].Width;
+                        unitAreaPriceWidth = this.dgv_data.Columns["单位面积地价(元/㎡)"].Width;
                     }
                 }
                 if (this.dgv_data.Columns.Contains("楼面地价(元/㎡)"))
                 {
-                    if (this.dgv_data.Columns["楼面地价(元/㎡)"].Width > mmg)
+                    if (this.dgv_data.Columns["楼面地价(元/㎡)"].Width > agvPriceWidth)
                     {
-                        mmg = this.dgv_data.Columns["楼面地价(元/㎡)"].Width;
+                        agvPriceWidth = this.dgv_data.Columns["楼面地价(元/㎡)"].Width;
                     }
                 }
 
                 if (this.dgv_data.Columns.Contains("号牌"))
                 {
                     this.dgv_data.Columns["号牌"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                    this.dgv_data.Columns["号牌"].Width = lph;
+                    this.dgv_data.Columns["号牌"].Width = flapperWidth;
                 }
                 if (this.dgv_data.Columns.Contains("应价(万元/亩)"))
                 {
                     this.dgv_data.Columns["应价(万元/亩)"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                    this.dgv_data.Columns["应价(万元/亩)"].Width = ypg;
+                    this.dgv_data.Columns["应价(万元/亩)"].Width = offerWidth;
                 }
                 if (this.dgv_data.Columns.Contains("单位面积地价(元/㎡)"))
                 {
                     this.dgv_data.Columns["单位面积地价(元/㎡)"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                    this.dgv_data.Columns["单位面积地价(元/㎡)"].Width = dmj;
+                    this.dgv_data.Columns["单位面积地价(元/㎡)"].Width = unitAreaPriceWidth;
                 }
                 if (this.dgv_data.Columns.Contains("楼面地价(元/㎡)"))
                 {
                     this.dgv_data.Columns["楼面地价(元/㎡)"].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-                    this.dgv_data.Columns["楼面地价(元/㎡)"].Width = mmg;
+                    this.dgv_data.Columns["楼面地价(元/㎡)"].Width = agvPriceWidth;
                 }
             }
             catch (Exception ex)
