@@ -50,7 +50,7 @@ namespace auctionSystem.projection
         {
             var goods = StaticClass.AuctionGoods;
             //将图片保存到本地临时目录（每件拍品一个文件，重新绑定时覆盖）
-            var bit = new ImageFuns().ConvertToBitmap(goods.goodsinfo_pic);
+            var bmp = new ImageFuns().ConvertToBitmap(goods.goodsinfo_pic);
             string filename = Application.StartupPath + "\\html\\images\\" + goods.goodsinfo_id + ".jpg";
             if (!Directory.Exists(Application.StartupPath + "\\html\\images\\"))
             {
@@ -61,22 +61,22 @@ namespace auctionSystem.projection
                 File.Delete(filename);
             }
 
-            bit.Save(filename);
-            bit.Dispose();
+            bmp.Save(filename);
+            bmp.Dispose();
             //-----------加载汇率-------------
 
 
-            var doller = ef.ViewForKey("USD");
+            var dollar = ef.ViewForKey("USD");
             var hkd = ef.ViewForKey("HKD");
             var eur = ef.ViewForKey("EUR");
 
             //-------------------------------
             //获取当前界面竞拍价格
             //-------------------------------
-            goodsoffer gf = new goodsoffer();
+            goodsoffer offer = new goodsoffer();
             if (StaticClass.Goodsoffer != null)
             {
-                gf = StaticClass.Goodsoffer;
+                offer = StaticClass.Goodsoffer;
             }
             web_show.Document.InvokeScript("BindInfo",
                 new object[] {  goods.goodsinfo_title,
@@ -92,13 +92,13 @@ namespace auctionSystem.projection
                                 filename,
                                 goods.goodsinfo_author,
                                 goods.goodsinfo_years,
-                                doller.exchange_value,
+                                dollar.exchange_value,
                                 hkd.exchange_value,
                                 eur.exchange_value,
-                                gf.goodsoffer_flapper,//最高出价者
-                                gf.goodsoffer_unitprice,//当前每件出价
+                                offer.goodsoffer_flapper,//最高出价者
+                                offer.goodsoffer_unitprice,//当前每件出价
                                 StaticClass.AuctionGoods.goodsinfo_offerunit,//当前每件出价单位
-                                gf.goodsoffer_allprice,//合计价格
+                                offer.goodsoffer_allprice,//合计价格
                                 StaticClass.AuctionGoods.goodsinfo_allpriceunit//合计价格单位
                 });
 
@@ -150,12 +150,12 @@ namespace auctionSystem.projection
         }
 
         //拍卖完成
-        public void Finish(string flapper, string company, double offerPirce,string offerUnit, double totalPrice,string totalPriceUnit)
+        public void Finish(string flapper, string company, double offerPrice,string offerUnit, double totalPrice,string totalPriceUnit)
         {
             //判断网页是否加载完成 
             if (isLoadFinish && StaticClass.AuctionGoods != null)
             {
-                web_show.Document.InvokeScript("Finish", new object[] { flapper, company, offerPirce, offerUnit, totalPrice, totalPriceUnit });
+                web_show.Document.InvokeScript("Finish", new object[] { flapper, company, offerPrice, offerUnit, totalPrice, totalPriceUnit });
             }
         }
 
