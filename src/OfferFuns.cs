@@ -206,9 +206,6 @@ namespace auctionSystem
                 model.Offer_unitprice = decimal.Parse(dt.Rows[0]["Offer_unitprice"].ToString());
                 model.Offer_Offertime = dt.Rows[0]["Offer_Offertime"].ToString();
                 model.Offer_type = dt.Rows[0]["Offer_type"].ToString();
-                // The repeated Offer_Offertime assignment above sets the same value, so this line
-                // changes nothing.
-                model.Offer_Offertime = dt.Rows[0]["Offer_Offertime"].ToString();
                 
             }
             return model;
@@ -223,8 +220,7 @@ namespace auctionSystem
                 };
             // This relies on ExecuteScalar giving null when the parcel has no bid row; any
             // matching row makes the result true.
-            object temp = db.ExecuteScalar(sql, ms);
-            return temp != null;
+            return db.ExecuteScalar(sql, ms) != null;
         }
 
         /// <summary>
@@ -297,7 +293,6 @@ namespace auctionSystem
                 model.Offer_unitprice = decimal.Parse(dt.Rows[0]["Offer_unitprice"].ToString());
                 model.Offer_Offertime = dt.Rows[0]["Offer_Offertime"].ToString();
                 model.Offer_type = dt.Rows[0]["Offer_type"].ToString();
-                model.Offer_Offertime = dt.Rows[0]["Offer_Offertime"].ToString();
 
             }
             return model;
@@ -337,11 +332,11 @@ namespace auctionSystem
             {
                 if (land.LandInfo_standard == "按平方米")
                 {
-                    result = (unitOffer * (decimal)land.LandInfo_rice * (decimal)land.LandInfo_bhouToRicePercent ) ;
+                    result = unitOffer * land.LandInfo_rice * (decimal)land.LandInfo_bhouToRicePercent;
                 }
                 else
                 {
-                    result = unitOffer * (decimal)land.LandInfo_bhou;
+                    result = unitOffer * land.LandInfo_bhou;
                 }
             }
             
@@ -362,7 +357,7 @@ namespace auctionSystem
                 // total of 3000 with LandInfo_rice 20000 gives 30000000 / 20000 = 1500. A
                 // LandInfo_rice of 0 makes the decimal division throw DivideByZeroException, and a
                 // null parcel returns 0.
-                result = totalPrice *10000/ (decimal)land.LandInfo_rice ;
+                result = totalPrice * 10000 / land.LandInfo_rice;
             }
 
             return result;
@@ -382,7 +377,7 @@ namespace auctionSystem
                 // The divisor is LandInfo_rice × LandInfo_plotratio. Example: a total of 3000 with
                 // LandInfo_rice 20000 and a ratio of 2.5 gives 30000000 / 50000 = 600. If either
                 // factor is 0, this throws DivideByZeroException.
-                result = (totalPrice *10000)/((decimal)land.LandInfo_rice * (decimal)(land.LandInfo_plotratio));
+                result = totalPrice * 10000 / (land.LandInfo_rice * land.LandInfo_plotratio);
             }
 
             return result;
