@@ -99,9 +99,7 @@ namespace auctionSystem
 
             private string GetStrCon()
             {
-                string s = ReadTxt("config.ini");
-
-                return s;
+                return ReadTxt("config.ini");
             }
     }
 }

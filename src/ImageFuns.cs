@@ -23,8 +23,7 @@ namespace auctionSystem
                 MemoryStream ms = new MemoryStream(b);//目标流,用于存储转换后的MemeryStream流
                 // The stream is left open because an Image made by FromStream keeps reading from
                 // it for its whole life. Disposing it here would break later drawing or saving.
-                System.Drawing.Image img = System.Drawing.Image.FromStream(ms); //利用流初始化image对象
-                return img;
+                return System.Drawing.Image.FromStream(ms); //利用流初始化image对象
             }
             catch (Exception ex) 
             {
@@ -45,8 +44,7 @@ namespace auctionSystem
                    return null ;
                 }
                 MemoryStream ms = new MemoryStream(b);//目标流,用于存储转换后的MemeryStream流
-                Bitmap img = new Bitmap(ms); //利用流初始化image对象
-                return img;
+                return new Bitmap(ms); //利用流初始化image对象
             }
             catch (Exception ex)
             {

@@ -141,32 +141,31 @@ namespace auctionSystem
             else
             {
                 double all = 0;
-                double wynum = allprice;
-                if (wynum <= 200)
+                if (allprice <= 200)
                 {
-                    all = wynum * 0.05;
+                    all = allprice * 0.05;
                 }
                 else
                 {
-                    if (wynum <= 1000)
+                    if (allprice <= 1000)
                     {
-                        all = 10 + (wynum - 200) * 0.03;
+                        all = 10 + (allprice - 200) * 0.03;
                     }
                     else
                     {
-                        if (wynum <= 5000)
+                        if (allprice <= 5000)
                         {
-                            all = 10 + 24 + (wynum - 1000) * 0.02;
+                            all = 10 + 24 + (allprice - 1000) * 0.02;
                         }
                         else
                         {
-                            if (wynum <= 10000)
+                            if (allprice <= 10000)
                             {
-                                all = 10 + 24 + 80 + (wynum - 5000) * 0.01;
+                                all = 10 + 24 + 80 + (allprice - 5000) * 0.01;
                             }
                             else
                             {
-                                all = 10 + 24 + 80 + 50 + (wynum - 10000) * 0.005;
+                                all = 10 + 24 + 80 + 50 + (allprice - 10000) * 0.005;
                             }
                         }
                     }

@@ -324,9 +324,7 @@ namespace auctionSystem
         {
             string sqlquery = "select * from goodsinfo where goodsinfo_customId=@customId and goodsinfo_statue='已成交'";
             OleDbParameter[] parameters = { new OleDbParameter("@customId", customGuid) };
-            object objResult = db.ExecuteScalar(sqlquery, parameters);
-            if (objResult == null) return false;
-            return true;
+            return db.ExecuteScalar(sqlquery, parameters) != null;
         }
 
         /// <summary>

@@ -149,10 +149,8 @@ namespace MyLib.Excel
             {
                 // Each schema row's TABLE_NAME holds a worksheet or named range. Errors give an
                 // empty table.
-                DataTable dt = new DataTable();
                 Open();
-                dt = conn.GetSchema("Tables");
-                return dt;
+                return conn.GetSchema("Tables");
             }
             catch
             {
@@ -178,8 +176,7 @@ namespace MyLib.Excel
                 OleDbCommand odb = new OleDbCommand(M_str_sqlstr, conn);
                 // Closing the reader also closes this instance's connection. Until then other
                 // calls share the busy connection. Failure returns null.
-                OleDbDataReader datar = odb.ExecuteReader(CommandBehavior.CloseConnection);
-                return datar;
+                return odb.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
