@@ -104,15 +104,15 @@ namespace auctionSystem.projection
 
                 lab_company.Text = StaticClass.authorization.company;
 
-                if ((StaticClass.AuctionGoods) != null)
+                if (StaticClass.AuctionGoods != null)
                 {
                     dgv_data.DataSource = db.ViewListByGoodsinfoid(StaticClass.AuctionGoods.goodsinfo_id, StaticClass.AuctionGoods.goodsinfo_offerunit, StaticClass.AuctionGoods.goodsinfo_commissionunit, StaticClass.AuctionGoods.goodsinfo_allpriceunit, StaticClass.AuctionGoods.goodsinfo_unit, StaticClass.AuctionGoods.goodsinfo_auctiontype);
 
-                    lab_name.Text = "拍品名称：" + (StaticClass.AuctionGoods.goodsinfo_name);
-                    lab_count.Text = "数量：" + (StaticClass.AuctionGoods.goodsinfo_count.ToString()) + (StaticClass.AuctionGoods.goodsinfo_unit);
-                    lab_author.Text = "作者：" + (StaticClass.AuctionGoods.goodsinfo_author);
-                    lab_years.Text = "年代：" + (StaticClass.AuctionGoods.goodsinfo_years);
-                    lab_starprice.Text = "起拍价：" + (StaticClass.AuctionGoods.goodsinfo_starprice.ToString()) + (StaticClass.AuctionGoods.goodsinfo_priceunit);
+                    lab_name.Text = "拍品名称：" + StaticClass.AuctionGoods.goodsinfo_name;
+                    lab_count.Text = "数量：" + StaticClass.AuctionGoods.goodsinfo_count.ToString() + StaticClass.AuctionGoods.goodsinfo_unit;
+                    lab_author.Text = "作者：" + StaticClass.AuctionGoods.goodsinfo_author;
+                    lab_years.Text = "年代：" + StaticClass.AuctionGoods.goodsinfo_years;
+                    lab_starprice.Text = "起拍价：" + StaticClass.AuctionGoods.goodsinfo_starprice.ToString() + StaticClass.AuctionGoods.goodsinfo_priceunit;
                     pb_pic.Image = img.ConvertToImage(StaticClass.AuctionGoods.goodsinfo_pic);
                     txt_title.Text = StaticClass.AuctionGoods.goodsinfo_title;
                     string htmlColor = (pf.BackColor.ToArgb() & 0xFFFFFF).ToString("X6");
