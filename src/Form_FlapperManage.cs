@@ -102,7 +102,7 @@ namespace auctionSystem
         /// <summary>
         /// 检查号牌是否重复
         /// </summary>
-        private bool CheckFlapperDistinct(string flapper)
+        private bool CheckFlapperRepeated(string flapper)
         {
             // The row being checked is counted too, so a count of 1 means unique. For example,
             // with numbers "5", "5", "7", checking "5" gives 2 and returns true.
@@ -141,7 +141,7 @@ namespace auctionSystem
                         System.Windows.Forms.SendKeys.Send("{F2}");
                         return;
                     }
-                    if (CheckFlapperDistinct(dgv_data["flapper_NO", rowIndex].Value.ToString()))
+                    if (CheckFlapperRepeated(dgv_data["flapper_NO", rowIndex].Value.ToString()))
                     {
                         MessageBox.Show("号牌不能重复");
                         dgv_data["flapper_NO", rowIndex].Selected = true;
@@ -164,7 +164,7 @@ namespace auctionSystem
                         dgv_data["flapper_NO", rowIndex].Selected =true;
                         return;
                     }
-                    if (CheckFlapperDistinct(dgv_data["flapper_NO", rowIndex].Value.ToString()))
+                    if (CheckFlapperRepeated(dgv_data["flapper_NO", rowIndex].Value.ToString()))
                     {
                         MessageBox.Show("号牌不能重复");
                         dgv_data["flapper_NO", rowIndex].Selected = true;
